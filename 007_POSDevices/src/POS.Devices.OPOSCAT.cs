@@ -16,6 +16,10 @@ namespace POS.Devices
     [ClassInterface((short) 0), ComImport, Guid("CCB90052-B81E-11D2-AB74-0040054C3719"), ComSourceInterfaces("POS.Devices._IOPOSCATEvents\0\0"), TypeLibType((short) 2)]
     public class OPOSCATClass : IOPOSCAT, OPOSCAT, _IOPOSCATEvents_Event, IOPOSCAT_1_9, IOPOSCAT_1_8, IOPOSCAT_1_5
     {
+        public virtual extern event _IOPOSCATEvents_DirectIOEventEventHandler DirectIOEvent;
+        public virtual extern event _IOPOSCATEvents_ErrorEventEventHandler ErrorEvent;
+        public virtual extern event _IOPOSCATEvents_OutputCompleteEventEventHandler OutputCompleteEvent;
+        public virtual extern event _IOPOSCATEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
         /// <summary>
         /// TypeLibFunc 0x40 hides this member from type library browsers. The SO members are the
         /// entry points the service object calls back into to raise events; they are not for the
