@@ -15,6 +15,12 @@ namespace POS.Devices
 	[ComImport]
 	public class OPOSElectronicJournalClass : IOPOSElectronicJournal, OPOSElectronicJournal, _IOPOSElectronicJournalEvents_Event, IOPOSElectronicJournal_1_10
 	{
+		public virtual extern event _IOPOSElectronicJournalEvents_DataEventEventHandler DataEvent;
+		public virtual extern event _IOPOSElectronicJournalEvents_DirectIOEventEventHandler DirectIOEvent;
+		public virtual extern event _IOPOSElectronicJournalEvents_ErrorEventEventHandler ErrorEvent;
+		public virtual extern event _IOPOSElectronicJournalEvents_OutputCompleteEventEventHandler OutputCompleteEvent;
+		public virtual extern event _IOPOSElectronicJournalEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]
 		[TypeLibFunc(64)]

@@ -14,6 +14,13 @@ namespace POS.Devices.Tests
         public static TheoryData<Type> Devices => new TheoryData<Type>
         {
             typeof(OPOSCATClass),
+            typeof(OPOSElectronicJournalClass),
+        };
+
+        /// <summary>The devices whose provider's Dispose detaches the sinks still advised.</summary>
+        public static TheoryData<Type> DisposingDevices => new TheoryData<Type>
+        {
+            typeof(OPOSElectronicJournalClass),
         };
 
         [Theory]
@@ -101,6 +108,26 @@ namespace POS.Devices.Tests
                 Assert.Equal(3, twice.Calls.Count);
                 Assert.Equal(3, kept.Calls.Count);
             }
+        }
+
+        [Theory]
+        [MemberData(nameof(DisposingDevices))]
+        public void DisposeUnadvisesEverySink(Type controlClass)
+        {
+            var stub = new ControlObjectStub(controlClass);
+            var provider = NewProvider(controlClass, stub);
+            foreach (var ev in EventsOf(controlClass))
+            {
+                ev.AddEventHandler(provider, new Recorder("first").Handler(ev));
+                ev.AddEventHandler(provider, new Recorder("second").Handler(ev));
+            }
+            Assert.Equal(2 * EventsOf(controlClass).Length, stub.Sinks.Count);
+
+            // The connection point is released after the unadvising, and Marshal.ReleaseComObject
+            // exists only on Windows.
+            var error = Record.Exception(((IDisposable)provider).Dispose);
+            Assert.True(error == null || error is PlatformNotSupportedException, error?.ToString());
+            Assert.Empty(stub.Sinks);
         }
 
         private static List<object> Arguments(EventInfo ev) =>
