@@ -16,6 +16,8 @@ namespace POS.Devices
     [ComImport]
     public class OPOSTotalsClass : IOPOSTotals, OPOSTotals, _IOPOSTotalsEvents_Event, IOPOSTotals_1_9, IOPOSTotals_1_8, IOPOSTotals_1_5
     {
+        public virtual extern event _IOPOSTotalsEvents_DirectIOEventEventHandler DirectIOEvent;
+        public virtual extern event _IOPOSTotalsEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
         /// <summary>
         /// None of the externs in this class have a managed body. InternalCall hands each call to
         /// the runtime, which forwards it to the COM object. The DispId values are the dispatch ids

@@ -15,12 +15,14 @@ namespace POS.Devices.Tests
         {
             typeof(OPOSCATClass),
             typeof(OPOSElectronicJournalClass),
+            typeof(OPOSTotalsClass),
         };
 
         /// <summary>The devices whose provider's Dispose detaches the sinks still advised.</summary>
         public static TheoryData<Type> DisposingDevices => new TheoryData<Type>
         {
             typeof(OPOSElectronicJournalClass),
+            typeof(OPOSTotalsClass),
         };
 
         [Theory]
