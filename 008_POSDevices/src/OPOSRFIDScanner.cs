@@ -115,231 +115,241 @@ namespace POS.Devices
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
-		public void add_DataEvent(_IOPOSRFIDScannerEvents_DataEventEventHandler handler)
+		public event _IOPOSRFIDScannerEvents_DataEventEventHandler DataEvent
 		{
-			// Locking on the provider serializes every add and remove. This keeps the sink list
-			// and the connection point consistent with each other.
-			lock(this)
+			add
 			{
-				if ( m_ConnectionPoint == null )
-					this.Init();
-				// Each subscription gets its own sink and its own cookie. Adding the same handler
-				// twice gives two sinks, and it takes two removes to detach both.
-				_IOPOSRFIDScannerEvents_SinkHelper tmpSinkHelper = new _IOPOSRFIDScannerEvents_SinkHelper();
-				int dwCookie = 0;
-				// The cookie is stored before the sink enters the list, so every listed sink can
-				// be unadvised.
-				m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-				tmpSinkHelper.m_dwCookie = dwCookie;
-				tmpSinkHelper.m_DataEventDelegate = handler;
-				m_aEventSinkHelpers.Add(tmpSinkHelper); 
-			}
-		}
-
-		public void remove_DataEvent(_IOPOSRFIDScannerEvents_DataEventEventHandler handler)
-		{
-			lock(this)
-			{
-				// The list is null before any add and after the last remove. Removing then does
-				// nothing.
-				if ( m_aEventSinkHelpers != null )
+				// Locking on the provider serializes every add and remove. This keeps the sink list
+				// and the connection point consistent with each other.
+				lock(this)
 				{
-					int cnt = m_aEventSinkHelpers.Count;
-					for ( int index=0; index < cnt;index++ )
+					if ( m_ConnectionPoint == null )
+						this.Init();
+					// Each subscription gets its own sink and its own cookie. Adding the same handler
+					// twice gives two sinks, and it takes two removes to detach both.
+					_IOPOSRFIDScannerEvents_SinkHelper tmpSinkHelper = new _IOPOSRFIDScannerEvents_SinkHelper();
+					int dwCookie = 0;
+					// The cookie is stored before the sink enters the list, so every listed sink can
+					// be unadvised.
+					m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
+					tmpSinkHelper.m_dwCookie = dwCookie;
+					tmpSinkHelper.m_DataEventDelegate = value;
+					m_aEventSinkHelpers.Add(tmpSinkHelper); 
+				}
+			}
+			remove
+			{
+				lock(this)
+				{
+					// The list is null before any add and after the last remove. Removing then does
+					// nothing.
+					if ( m_aEventSinkHelpers != null )
 					{
-						_IOPOSRFIDScannerEvents_SinkHelper tmp = (_IOPOSRFIDScannerEvents_SinkHelper)m_aEventSinkHelpers[index];
-						// Delegate equality compares target and method, so a new delegate for the
-						// same method on the same object still matches. Only the first matching
-						// sink is removed. A handler that is not found changes nothing.
-						if ( tmp.m_DataEventDelegate != null && tmp.m_DataEventDelegate.Equals(handler) )
+						int cnt = m_aEventSinkHelpers.Count;
+						for ( int index=0; index < cnt;index++ )
 						{
-							// Removing inside the loop is safe only because of the break that
-							// follows. Continuing would read past the shortened list.
-							m_aEventSinkHelpers.RemoveAt(index);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-							// cnt is the count before removal, so this test means the list is now
-							// empty. The connection point is then released, and the next add calls
-							// Init again.
-							if ( cnt <= 1 )
+							_IOPOSRFIDScannerEvents_SinkHelper tmp = (_IOPOSRFIDScannerEvents_SinkHelper)m_aEventSinkHelpers[index];
+							// Delegate equality compares target and method, so a new delegate for the
+							// same method on the same object still matches. Only the first matching
+							// sink is removed. A handler that is not found changes nothing.
+							if ( tmp.m_DataEventDelegate != null && tmp.m_DataEventDelegate.Equals(value) )
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+								// Removing inside the loop is safe only because of the break that
+								// follows. Continuing would read past the shortened list.
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+								// cnt is the count before removal, so this test means the list is now
+								// empty. The connection point is then released, and the next add calls
+								// Init again.
+								if ( cnt <= 1 )
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 							
+							}
 						}
 					}
 				}
 			}
 		}
 
-		public void add_DirectIOEvent(_IOPOSRFIDScannerEvents_DirectIOEventEventHandler handler)
+		public event _IOPOSRFIDScannerEvents_DirectIOEventEventHandler DirectIOEvent
 		{
-			lock(this)
+			add
 			{
-				if ( m_ConnectionPoint == null )
-					this.Init();
-				_IOPOSRFIDScannerEvents_SinkHelper tmpSinkHelper = new _IOPOSRFIDScannerEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-				tmpSinkHelper.m_dwCookie = dwCookie;
-				tmpSinkHelper.m_DirectIOEventDelegate = handler;
-				m_aEventSinkHelpers.Add(tmpSinkHelper); 
-			}
-		}
-
-		public void remove_DirectIOEvent(_IOPOSRFIDScannerEvents_DirectIOEventEventHandler handler)
-		{
-			lock(this)
-			{
-				if ( m_aEventSinkHelpers != null )
+				lock(this)
 				{
-					int cnt = m_aEventSinkHelpers.Count;
-					for ( int index=0; index < cnt;index++ )
+					if ( m_ConnectionPoint == null )
+						this.Init();
+					_IOPOSRFIDScannerEvents_SinkHelper tmpSinkHelper = new _IOPOSRFIDScannerEvents_SinkHelper();
+					int dwCookie = 0;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
+					tmpSinkHelper.m_dwCookie = dwCookie;
+					tmpSinkHelper.m_DirectIOEventDelegate = value;
+					m_aEventSinkHelpers.Add(tmpSinkHelper); 
+				}
+			}
+			remove
+			{
+				lock(this)
+				{
+					if ( m_aEventSinkHelpers != null )
 					{
-						_IOPOSRFIDScannerEvents_SinkHelper tmp = (_IOPOSRFIDScannerEvents_SinkHelper)m_aEventSinkHelpers[index];
-						if ( tmp.m_DirectIOEventDelegate != null && tmp.m_DirectIOEventDelegate.Equals(handler) )
+						int cnt = m_aEventSinkHelpers.Count;
+						for ( int index=0; index < cnt;index++ )
 						{
-							m_aEventSinkHelpers.RemoveAt(index);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-							if ( cnt <= 1 )
+							_IOPOSRFIDScannerEvents_SinkHelper tmp = (_IOPOSRFIDScannerEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if ( tmp.m_DirectIOEventDelegate != null && tmp.m_DirectIOEventDelegate.Equals(value) )
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+								if ( cnt <= 1 )
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 							
+							}
 						}
 					}
 				}
 			}
 		}
 
-		public void add_ErrorEvent(_IOPOSRFIDScannerEvents_ErrorEventEventHandler handler)
+		public event _IOPOSRFIDScannerEvents_ErrorEventEventHandler ErrorEvent
 		{
-			lock(this)
+			add
 			{
-				if ( m_ConnectionPoint == null )
-					this.Init();
-				_IOPOSRFIDScannerEvents_SinkHelper tmpSinkHelper = new _IOPOSRFIDScannerEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-				tmpSinkHelper.m_dwCookie = dwCookie;
-				tmpSinkHelper.m_ErrorEventDelegate = handler;
-				m_aEventSinkHelpers.Add(tmpSinkHelper); 
-			}
-		}
-
-		public void remove_ErrorEvent(_IOPOSRFIDScannerEvents_ErrorEventEventHandler handler)
-		{
-			lock(this)
-			{
-				if ( m_aEventSinkHelpers != null )
+				lock(this)
 				{
-					int cnt = m_aEventSinkHelpers.Count;
-					for ( int index=0; index < cnt;index++ )
+					if ( m_ConnectionPoint == null )
+						this.Init();
+					_IOPOSRFIDScannerEvents_SinkHelper tmpSinkHelper = new _IOPOSRFIDScannerEvents_SinkHelper();
+					int dwCookie = 0;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
+					tmpSinkHelper.m_dwCookie = dwCookie;
+					tmpSinkHelper.m_ErrorEventDelegate = value;
+					m_aEventSinkHelpers.Add(tmpSinkHelper); 
+				}
+			}
+			remove
+			{
+				lock(this)
+				{
+					if ( m_aEventSinkHelpers != null )
 					{
-						_IOPOSRFIDScannerEvents_SinkHelper tmp = (_IOPOSRFIDScannerEvents_SinkHelper)m_aEventSinkHelpers[index];
-						if ( tmp.m_ErrorEventDelegate != null && tmp.m_ErrorEventDelegate.Equals(handler) )
+						int cnt = m_aEventSinkHelpers.Count;
+						for ( int index=0; index < cnt;index++ )
 						{
-							m_aEventSinkHelpers.RemoveAt(index);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-							if ( cnt <= 1 )
+							_IOPOSRFIDScannerEvents_SinkHelper tmp = (_IOPOSRFIDScannerEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if ( tmp.m_ErrorEventDelegate != null && tmp.m_ErrorEventDelegate.Equals(value) )
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+								if ( cnt <= 1 )
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 							
+							}
 						}
 					}
 				}
 			}
 		}
 
-		public void add_OutputCompleteEvent(_IOPOSRFIDScannerEvents_OutputCompleteEventEventHandler handler)
+		public event _IOPOSRFIDScannerEvents_OutputCompleteEventEventHandler OutputCompleteEvent
 		{
-			lock(this)
+			add
 			{
-				if ( m_ConnectionPoint == null )
-					this.Init();
-				_IOPOSRFIDScannerEvents_SinkHelper tmpSinkHelper = new _IOPOSRFIDScannerEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-				tmpSinkHelper.m_dwCookie = dwCookie;
-				tmpSinkHelper.m_OutputCompleteEventDelegate = handler;
-				m_aEventSinkHelpers.Add(tmpSinkHelper); 
-			}
-		}
-
-		public void remove_OutputCompleteEvent(_IOPOSRFIDScannerEvents_OutputCompleteEventEventHandler handler)
-		{
-			lock(this)
-			{
-				if ( m_aEventSinkHelpers != null )
+				lock(this)
 				{
-					int cnt = m_aEventSinkHelpers.Count;
-					for ( int index=0; index < cnt;index++ )
+					if ( m_ConnectionPoint == null )
+						this.Init();
+					_IOPOSRFIDScannerEvents_SinkHelper tmpSinkHelper = new _IOPOSRFIDScannerEvents_SinkHelper();
+					int dwCookie = 0;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
+					tmpSinkHelper.m_dwCookie = dwCookie;
+					tmpSinkHelper.m_OutputCompleteEventDelegate = value;
+					m_aEventSinkHelpers.Add(tmpSinkHelper); 
+				}
+			}
+			remove
+			{
+				lock(this)
+				{
+					if ( m_aEventSinkHelpers != null )
 					{
-						_IOPOSRFIDScannerEvents_SinkHelper tmp = (_IOPOSRFIDScannerEvents_SinkHelper)m_aEventSinkHelpers[index];
-						if ( tmp.m_OutputCompleteEventDelegate != null && tmp.m_OutputCompleteEventDelegate.Equals(handler) )
+						int cnt = m_aEventSinkHelpers.Count;
+						for ( int index=0; index < cnt;index++ )
 						{
-							m_aEventSinkHelpers.RemoveAt(index);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-							if ( cnt <= 1 )
+							_IOPOSRFIDScannerEvents_SinkHelper tmp = (_IOPOSRFIDScannerEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if ( tmp.m_OutputCompleteEventDelegate != null && tmp.m_OutputCompleteEventDelegate.Equals(value) )
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+								if ( cnt <= 1 )
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 							
+							}
 						}
 					}
 				}
 			}
 		}
 
-		public void add_StatusUpdateEvent(_IOPOSRFIDScannerEvents_StatusUpdateEventEventHandler handler)
+		public event _IOPOSRFIDScannerEvents_StatusUpdateEventEventHandler StatusUpdateEvent
 		{
-			lock(this)
+			add
 			{
-				if ( m_ConnectionPoint == null )
-					this.Init();
-				_IOPOSRFIDScannerEvents_SinkHelper tmpSinkHelper = new _IOPOSRFIDScannerEvents_SinkHelper();
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-				tmpSinkHelper.m_dwCookie = dwCookie;
-				tmpSinkHelper.m_StatusUpdateEventDelegate = handler;
-				m_aEventSinkHelpers.Add(tmpSinkHelper); 
-			}
-		}
-
-		public void remove_StatusUpdateEvent(_IOPOSRFIDScannerEvents_StatusUpdateEventEventHandler handler)
-		{
-			lock(this)
-			{
-				if ( m_aEventSinkHelpers != null )
+				lock(this)
 				{
-					int cnt = m_aEventSinkHelpers.Count;
-					for ( int index=0; index < cnt;index++ )
+					if ( m_ConnectionPoint == null )
+						this.Init();
+					_IOPOSRFIDScannerEvents_SinkHelper tmpSinkHelper = new _IOPOSRFIDScannerEvents_SinkHelper();
+					int dwCookie = 0;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
+					tmpSinkHelper.m_dwCookie = dwCookie;
+					tmpSinkHelper.m_StatusUpdateEventDelegate = value;
+					m_aEventSinkHelpers.Add(tmpSinkHelper); 
+				}
+			}
+			remove
+			{
+				lock(this)
+				{
+					if ( m_aEventSinkHelpers != null )
 					{
-						_IOPOSRFIDScannerEvents_SinkHelper tmp = (_IOPOSRFIDScannerEvents_SinkHelper)m_aEventSinkHelpers[index];
-						if ( tmp.m_StatusUpdateEventDelegate != null && tmp.m_StatusUpdateEventDelegate.Equals(handler) )
+						int cnt = m_aEventSinkHelpers.Count;
+						for ( int index=0; index < cnt;index++ )
 						{
-							m_aEventSinkHelpers.RemoveAt(index);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-							if ( cnt <= 1 )
+							_IOPOSRFIDScannerEvents_SinkHelper tmp = (_IOPOSRFIDScannerEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if ( tmp.m_StatusUpdateEventDelegate != null && tmp.m_StatusUpdateEventDelegate.Equals(value) )
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
-							break;
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+								if ( cnt <= 1 )
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
 							
+							}
 						}
 					}
 				}

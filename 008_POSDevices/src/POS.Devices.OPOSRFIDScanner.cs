@@ -17,6 +17,12 @@ namespace POS.Devices
 	[ComSourceInterfaces("POS.Devices._IOPOSRFIDScannerEvents\0\0")]
 	public class OPOSRFIDScannerClass : IOPOSRFIDScanner, OPOSRFIDScanner, _IOPOSRFIDScannerEvents_Event, IOPOSRFIDScanner_1_12
 	{
+		public virtual extern event _IOPOSRFIDScannerEvents_DataEventEventHandler DataEvent;
+		public virtual extern event _IOPOSRFIDScannerEvents_DirectIOEventEventHandler DirectIOEvent;
+		public virtual extern event _IOPOSRFIDScannerEvents_ErrorEventEventHandler ErrorEvent;
+		public virtual extern event _IOPOSRFIDScannerEvents_OutputCompleteEventEventHandler OutputCompleteEvent;
+		public virtual extern event _IOPOSRFIDScannerEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
+
 		/// <summary>
 		/// Hidden SO* members are the channel the service object uses to call back into the
 		/// control, not calls for the application; DispIds 1 to 5 and 9 must stay fixed because the

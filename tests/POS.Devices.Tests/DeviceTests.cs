@@ -16,6 +16,7 @@ namespace POS.Devices.Tests
             typeof(OPOSCATClass),
             typeof(OPOSElectronicJournalClass),
             typeof(OPOSTotalsClass),
+            typeof(OPOSRFIDScannerClass),
         };
 
         /// <summary>The devices whose provider's Dispose detaches the sinks still advised.</summary>
