@@ -20,6 +20,13 @@ namespace POS.Devices
 	[ComImport]
 	public class OPOSElectronicValueRWClass : IOPOSElectronicValueRW, OPOSElectronicValueRW, _IOPOSElectronicValueRWEvents_Event, IOPOSElectronicValueRW_1_12
 	{
+		public virtual extern event _IOPOSElectronicValueRWEvents_DataEventEventHandler DataEvent;
+		public virtual extern event _IOPOSElectronicValueRWEvents_DirectIOEventEventHandler DirectIOEvent;
+		public virtual extern event _IOPOSElectronicValueRWEvents_ErrorEventEventHandler ErrorEvent;
+		public virtual extern event _IOPOSElectronicValueRWEvents_OutputCompleteEventEventHandler OutputCompleteEvent;
+		public virtual extern event _IOPOSElectronicValueRWEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
+		public virtual extern event _IOPOSElectronicValueRWEvents_TransitionEventEventHandler TransitionEvent;
+
 		/// <summary>
 		/// The SO members are marked hidden because they are the callback path from the service
 		/// object into this control. Store applications are not meant to call them. Their DispIds

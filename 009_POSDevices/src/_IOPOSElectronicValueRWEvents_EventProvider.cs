@@ -27,90 +27,92 @@ namespace POS.Devices
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_DataEvent(_IOPOSElectronicValueRWEvents_DataEventEventHandler handler)
+        public event _IOPOSElectronicValueRWEvents_DataEventEventHandler DataEvent
         {
-            // Locking on this serializes every add and remove, because all six events share one
-            // connection point and one helper list.
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                // Locking on this serializes every add and remove, because all six events share one
+                // connection point and one helper list.
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
-                int tempInt32 = 0;
-                // Each handler gets its own sink and its own Advise subscription rather than one
-                // sink per event. If Advise throws, the helper never reaches the list.
-                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
-                tempSinkHelper.m_dwCookie = tempInt32;
-                tempSinkHelper.m_DataEventDelegate = handler;
-                // The list keeps each helper and its cookie reachable so the matching remove can
-                // Unadvise it.
-                this.m_aEventSinkHelpers.Add(tempSinkHelper);
-            }
-            finally
-            {
-                // Runs in finally so an exception from Init or Advise does not leave the lock
-                // held.
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        public void remove_DataEvent(_IOPOSElectronicValueRWEvents_DataEventEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                // A null list means no handler has been added since construction or since the last
-                // full release, so the call does nothing.
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int tempCount = this.m_aEventSinkHelpers.Count;
-                    int tempInt32 = 0;
-                    if ((0 < tempCount))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        do
+                        this.Init();
+                    }
+                    _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
+                    int tempInt32 = 0;
+                    // Each handler gets its own sink and its own Advise subscription rather than one
+                    // sink per event. If Advise throws, the helper never reaches the list.
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
+                    tempSinkHelper.m_dwCookie = tempInt32;
+                    tempSinkHelper.m_DataEventDelegate = value;
+                    // The list keeps each helper and its cookie reachable so the matching remove can
+                    // Unadvise it.
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
+                }
+                finally
+                {
+                    // Runs in finally so an exception from Init or Advise does not leave the lock
+                    // held.
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    // A null list means no handler has been added since construction or since the last
+                    // full release, so the call does nothing.
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int tempCount = this.m_aEventSinkHelpers.Count;
+                        int tempInt32 = 0;
+                        if ((0 < tempCount))
                         {
-                            _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
-                            // Each helper holds exactly one delegate, so helpers for other events
-                            // have this field null and are skipped. Only the first match is
-                            // removed, so a handler added twice needs two remove calls. A handler
-                            // that was never added, or a null handler, matches nothing and leaves
-                            // everything unchanged.
-                            if ((((tempSinkHelper.m_DataEventDelegate != null) 
-                                        && tempSinkHelper.m_DataEventDelegate.Equals(handler)) 
-                                        == true))
+                            do
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(tempInt32);
-                                // The cookie returned by Advise identifies this helper's
-                                // subscription on the connection point.
-                                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                                // tempCount was read before RemoveAt, so a value above 1 means
-                                // other helpers remain and the shared connection must stay. For
-                                // example, with 3 helpers one removal leaves 2 and stops here.
-                                if ((tempCount > 1))
+                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
+                                // Each helper holds exactly one delegate, so helpers for other events
+                                // have this field null and are skipped. Only the first match is
+                                // removed, so a handler added twice needs two remove calls. A handler
+                                // that was never added, or a null handler, matches nothing and leaves
+                                // everything unchanged.
+                                if ((((tempSinkHelper.m_DataEventDelegate != null) 
+                                            && tempSinkHelper.m_DataEventDelegate.Equals(value)) 
+                                            == true))
                                 {
+                                    this.m_aEventSinkHelpers.RemoveAt(tempInt32);
+                                    // The cookie returned by Advise identifies this helper's
+                                    // subscription on the connection point.
+                                    this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                                    // tempCount was read before RemoveAt, so a value above 1 means
+                                    // other helpers remain and the shared connection must stay. For
+                                    // example, with 3 helpers one removal leaves 2 and stops here.
+                                    if ((tempCount > 1))
+                                    {
+                                        break;
+                                    }
+                                    // Reached only when the removed helper was the last one (tempCount
+                                    // of 1). The connection point is released and both fields are
+                                    // nulled together, so the next add sees m_ConnectionPoint as null
+                                    // and runs Init again.
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                // Reached only when the removed helper was the last one (tempCount
-                                // of 1). The connection point is released and both fields are
-                                // nulled together, so the next add sees m_ConnectionPoint as null
-                                // and runs Init again.
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                                break;
+                                tempInt32 = (tempInt32 + 1);
                             }
-                            tempInt32 = (tempInt32 + 1);
+                            while ((tempInt32 < tempCount));
                         }
-                        while ((tempInt32 < tempCount));
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -118,70 +120,72 @@ namespace POS.Devices
         /// Same pattern as add_DataEvent, with the handler stored in the direct I/O slot of its own
         /// helper.
         /// </summary>
-        public void add_DirectIOEvent(_IOPOSElectronicValueRWEvents_DirectIOEventEventHandler handler)
+        public event _IOPOSElectronicValueRWEvents_DirectIOEventEventHandler DirectIOEvent
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
+                    if ((this.m_ConnectionPoint == null))
+                    {
+                        this.Init();
+                    }
+                    _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
+                    int tempInt32 = 0;
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
+                    tempSinkHelper.m_dwCookie = tempInt32;
+                    tempSinkHelper.m_DirectIOEventDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
-                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
-                int tempInt32 = 0;
-                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
-                tempSinkHelper.m_dwCookie = tempInt32;
-                tempSinkHelper.m_DirectIOEventDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tempSinkHelper);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
         /// <summary>
         /// Same matching and release rules as remove_DataEvent, applied to the direct I/O slot. The
         /// last remaining helper of any event type triggers the release.
         /// </summary>
-        public void remove_DirectIOEvent(_IOPOSElectronicValueRWEvents_DirectIOEventEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
+            remove
             {
-                if ((this.m_aEventSinkHelpers != null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    int tempCount = this.m_aEventSinkHelpers.Count;
-                    int tempInt32 = 0;
-                    if ((0 < tempCount))
+                    if ((this.m_aEventSinkHelpers != null))
                     {
-                        do
+                        int tempCount = this.m_aEventSinkHelpers.Count;
+                        int tempInt32 = 0;
+                        if ((0 < tempCount))
                         {
-                            _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
-                            if ((((tempSinkHelper.m_DirectIOEventDelegate != null) 
-                                        && tempSinkHelper.m_DirectIOEventDelegate.Equals(handler)) 
-                                        == true))
+                            do
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(tempInt32);
-                                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                                if ((tempCount > 1))
+                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
+                                if ((((tempSinkHelper.m_DirectIOEventDelegate != null) 
+                                            && tempSinkHelper.m_DirectIOEventDelegate.Equals(value)) 
+                                            == true))
                                 {
+                                    this.m_aEventSinkHelpers.RemoveAt(tempInt32);
+                                    this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                                    if ((tempCount > 1))
+                                    {
+                                        break;
+                                    }
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                                break;
+                                tempInt32 = (tempInt32 + 1);
                             }
-                            tempInt32 = (tempInt32 + 1);
+                            while ((tempInt32 < tempCount));
                         }
-                        while ((tempInt32 < tempCount));
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -189,69 +193,71 @@ namespace POS.Devices
         /// Same pattern as add_DataEvent, with the handler stored in the error slot of its own
         /// helper.
         /// </summary>
-        public void add_ErrorEvent(_IOPOSElectronicValueRWEvents_ErrorEventEventHandler handler)
+        public event _IOPOSElectronicValueRWEvents_ErrorEventEventHandler ErrorEvent
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
+                    if ((this.m_ConnectionPoint == null))
+                    {
+                        this.Init();
+                    }
+                    _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
+                    int tempInt32 = 0;
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
+                    tempSinkHelper.m_dwCookie = tempInt32;
+                    tempSinkHelper.m_ErrorEventDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
-                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
-                int tempInt32 = 0;
-                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
-                tempSinkHelper.m_dwCookie = tempInt32;
-                tempSinkHelper.m_ErrorEventDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tempSinkHelper);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
         /// <summary>
         /// Same matching and release rules as remove_DataEvent, applied to the error slot.
         /// </summary>
-        public void remove_ErrorEvent(_IOPOSElectronicValueRWEvents_ErrorEventEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
+            remove
             {
-                if ((this.m_aEventSinkHelpers != null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    int tempCount = this.m_aEventSinkHelpers.Count;
-                    int tempInt32 = 0;
-                    if ((0 < tempCount))
+                    if ((this.m_aEventSinkHelpers != null))
                     {
-                        do
+                        int tempCount = this.m_aEventSinkHelpers.Count;
+                        int tempInt32 = 0;
+                        if ((0 < tempCount))
                         {
-                            _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
-                            if ((((tempSinkHelper.m_ErrorEventDelegate != null) 
-                                        && tempSinkHelper.m_ErrorEventDelegate.Equals(handler)) 
-                                        == true))
+                            do
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(tempInt32);
-                                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                                if ((tempCount > 1))
+                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
+                                if ((((tempSinkHelper.m_ErrorEventDelegate != null) 
+                                            && tempSinkHelper.m_ErrorEventDelegate.Equals(value)) 
+                                            == true))
                                 {
+                                    this.m_aEventSinkHelpers.RemoveAt(tempInt32);
+                                    this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                                    if ((tempCount > 1))
+                                    {
+                                        break;
+                                    }
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                                break;
+                                tempInt32 = (tempInt32 + 1);
                             }
-                            tempInt32 = (tempInt32 + 1);
+                            while ((tempInt32 < tempCount));
                         }
-                        while ((tempInt32 < tempCount));
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -259,70 +265,72 @@ namespace POS.Devices
         /// Same pattern as add_DataEvent, with the handler stored in the output-complete slot of
         /// its own helper.
         /// </summary>
-        public void add_OutputCompleteEvent(_IOPOSElectronicValueRWEvents_OutputCompleteEventEventHandler handler)
+        public event _IOPOSElectronicValueRWEvents_OutputCompleteEventEventHandler OutputCompleteEvent
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
+                    if ((this.m_ConnectionPoint == null))
+                    {
+                        this.Init();
+                    }
+                    _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
+                    int tempInt32 = 0;
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
+                    tempSinkHelper.m_dwCookie = tempInt32;
+                    tempSinkHelper.m_OutputCompleteEventDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
-                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
-                int tempInt32 = 0;
-                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
-                tempSinkHelper.m_dwCookie = tempInt32;
-                tempSinkHelper.m_OutputCompleteEventDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tempSinkHelper);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
         /// <summary>
         /// Same matching and release rules as remove_DataEvent, applied to the output-complete
         /// slot.
         /// </summary>
-        public void remove_OutputCompleteEvent(_IOPOSElectronicValueRWEvents_OutputCompleteEventEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
+            remove
             {
-                if ((this.m_aEventSinkHelpers != null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    int tempCount = this.m_aEventSinkHelpers.Count;
-                    int tempInt32 = 0;
-                    if ((0 < tempCount))
+                    if ((this.m_aEventSinkHelpers != null))
                     {
-                        do
+                        int tempCount = this.m_aEventSinkHelpers.Count;
+                        int tempInt32 = 0;
+                        if ((0 < tempCount))
                         {
-                            _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
-                            if ((((tempSinkHelper.m_OutputCompleteEventDelegate != null) 
-                                        && tempSinkHelper.m_OutputCompleteEventDelegate.Equals(handler)) 
-                                        == true))
+                            do
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(tempInt32);
-                                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                                if ((tempCount > 1))
+                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
+                                if ((((tempSinkHelper.m_OutputCompleteEventDelegate != null) 
+                                            && tempSinkHelper.m_OutputCompleteEventDelegate.Equals(value)) 
+                                            == true))
                                 {
+                                    this.m_aEventSinkHelpers.RemoveAt(tempInt32);
+                                    this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                                    if ((tempCount > 1))
+                                    {
+                                        break;
+                                    }
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                                break;
+                                tempInt32 = (tempInt32 + 1);
                             }
-                            tempInt32 = (tempInt32 + 1);
+                            while ((tempInt32 < tempCount));
                         }
-                        while ((tempInt32 < tempCount));
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -330,69 +338,71 @@ namespace POS.Devices
         /// Same pattern as add_DataEvent, with the handler stored in the status-update slot of its
         /// own helper.
         /// </summary>
-        public void add_StatusUpdateEvent(_IOPOSElectronicValueRWEvents_StatusUpdateEventEventHandler handler)
+        public event _IOPOSElectronicValueRWEvents_StatusUpdateEventEventHandler StatusUpdateEvent
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
+                    if ((this.m_ConnectionPoint == null))
+                    {
+                        this.Init();
+                    }
+                    _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
+                    int tempInt32 = 0;
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
+                    tempSinkHelper.m_dwCookie = tempInt32;
+                    tempSinkHelper.m_StatusUpdateEventDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
-                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
-                int tempInt32 = 0;
-                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
-                tempSinkHelper.m_dwCookie = tempInt32;
-                tempSinkHelper.m_StatusUpdateEventDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tempSinkHelper);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
         /// <summary>
         /// Same matching and release rules as remove_DataEvent, applied to the status-update slot.
         /// </summary>
-        public void remove_StatusUpdateEvent(_IOPOSElectronicValueRWEvents_StatusUpdateEventEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
+            remove
             {
-                if ((this.m_aEventSinkHelpers != null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    int tempCount = this.m_aEventSinkHelpers.Count;
-                    int tempInt32 = 0;
-                    if ((0 < tempCount))
+                    if ((this.m_aEventSinkHelpers != null))
                     {
-                        do
+                        int tempCount = this.m_aEventSinkHelpers.Count;
+                        int tempInt32 = 0;
+                        if ((0 < tempCount))
                         {
-                            _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
-                            if ((((tempSinkHelper.m_StatusUpdateEventDelegate != null) 
-                                        && tempSinkHelper.m_StatusUpdateEventDelegate.Equals(handler)) 
-                                        == true))
+                            do
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(tempInt32);
-                                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                                if ((tempCount > 1))
+                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
+                                if ((((tempSinkHelper.m_StatusUpdateEventDelegate != null) 
+                                            && tempSinkHelper.m_StatusUpdateEventDelegate.Equals(value)) 
+                                            == true))
                                 {
+                                    this.m_aEventSinkHelpers.RemoveAt(tempInt32);
+                                    this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                                    if ((tempCount > 1))
+                                    {
+                                        break;
+                                    }
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                                break;
+                                tempInt32 = (tempInt32 + 1);
                             }
-                            tempInt32 = (tempInt32 + 1);
+                            while ((tempInt32 < tempCount));
                         }
-                        while ((tempInt32 < tempCount));
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -400,69 +410,71 @@ namespace POS.Devices
         /// Same pattern as add_DataEvent, with the handler stored in the transition slot of its own
         /// helper.
         /// </summary>
-        public void add_TransitionEvent(_IOPOSElectronicValueRWEvents_TransitionEventEventHandler handler)
+        public event _IOPOSElectronicValueRWEvents_TransitionEventEventHandler TransitionEvent
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
+                    if ((this.m_ConnectionPoint == null))
+                    {
+                        this.Init();
+                    }
+                    _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
+                    int tempInt32 = 0;
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
+                    tempSinkHelper.m_dwCookie = tempInt32;
+                    tempSinkHelper.m_TransitionEventDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
-                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
-                int tempInt32 = 0;
-                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
-                tempSinkHelper.m_dwCookie = tempInt32;
-                tempSinkHelper.m_TransitionEventDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tempSinkHelper);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
         /// <summary>
         /// Same matching and release rules as remove_DataEvent, applied to the transition slot.
         /// </summary>
-        public void remove_TransitionEvent(_IOPOSElectronicValueRWEvents_TransitionEventEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
+            remove
             {
-                if ((this.m_aEventSinkHelpers != null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    int tempCount = this.m_aEventSinkHelpers.Count;
-                    int tempInt32 = 0;
-                    if ((0 < tempCount))
+                    if ((this.m_aEventSinkHelpers != null))
                     {
-                        do
+                        int tempCount = this.m_aEventSinkHelpers.Count;
+                        int tempInt32 = 0;
+                        if ((0 < tempCount))
                         {
-                            _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
-                            if ((((tempSinkHelper.m_TransitionEventDelegate != null) 
-                                        && tempSinkHelper.m_TransitionEventDelegate.Equals(handler)) 
-                                        == true))
+                            do
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(tempInt32);
-                                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                                if ((tempCount > 1))
+                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
+                                if ((((tempSinkHelper.m_TransitionEventDelegate != null) 
+                                            && tempSinkHelper.m_TransitionEventDelegate.Equals(value)) 
+                                            == true))
                                 {
+                                    this.m_aEventSinkHelpers.RemoveAt(tempInt32);
+                                    this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                                    if ((tempCount > 1))
+                                    {
+                                        break;
+                                    }
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
-                                break;
+                                tempInt32 = (tempInt32 + 1);
                             }
-                            tempInt32 = (tempInt32 + 1);
+                            while ((tempInt32 < tempCount));
                         }
-                        while ((tempInt32 < tempCount));
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         

@@ -17,6 +17,7 @@ namespace POS.Devices.Tests
             typeof(OPOSElectronicJournalClass),
             typeof(OPOSTotalsClass),
             typeof(OPOSRFIDScannerClass),
+            typeof(OPOSElectronicValueRWClass),
         };
 
         /// <summary>The devices whose provider's Dispose detaches the sinks still advised.</summary>
@@ -24,6 +25,7 @@ namespace POS.Devices.Tests
         {
             typeof(OPOSElectronicJournalClass),
             typeof(OPOSTotalsClass),
+            typeof(OPOSElectronicValueRWClass),
         };
 
         [Theory]
