@@ -12,6 +12,10 @@ using System.Runtime.CompilerServices;
 [System.Runtime.InteropServices.ComSourceInterfacesAttribute("POS.Devices._IOPOSCheckScannerEvents\0\0")]
 [ComImport]
 public class OPOSCheckScannerClass : IOPOSCheckScanner, OPOSCheckScanner, _IOPOSCheckScannerEvents_Event, IOPOSCheckScanner_1_10, IOPOSCheckScanner_1_9, IOPOSCheckScanner_1_8, IOPOSCheckScanner_1_7 {
+    public virtual extern event _IOPOSCheckScannerEvents_DataEventEventHandler DataEvent;
+    public virtual extern event _IOPOSCheckScannerEvents_DirectIOEventEventHandler DirectIOEvent;
+    public virtual extern event _IOPOSCheckScannerEvents_ErrorEventEventHandler ErrorEvent;
+    public virtual extern event _IOPOSCheckScannerEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
     
     /// <summary>
     /// None of the members of this class has a managed body. The class is imported from COM, and

@@ -18,6 +18,7 @@ namespace POS.Devices.Tests
             typeof(OPOSTotalsClass),
             typeof(OPOSRFIDScannerClass),
             typeof(OPOSElectronicValueRWClass),
+            typeof(OPOSCheckScannerClass),
         };
 
         /// <summary>The devices whose provider's Dispose detaches the sinks still advised.</summary>
@@ -26,6 +27,7 @@ namespace POS.Devices.Tests
             typeof(OPOSElectronicJournalClass),
             typeof(OPOSTotalsClass),
             typeof(OPOSElectronicValueRWClass),
+            typeof(OPOSCheckScannerClass),
         };
 
         [Theory]
