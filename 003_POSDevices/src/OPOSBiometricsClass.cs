@@ -13,6 +13,10 @@ namespace POS.Devices {
     [ComSourceInterfaces("POS.Devices._IOPOSBiometricsEvents\0\0")]
     [ComImport()]
     public class OPOSBiometricsClass : IOPOSBiometrics, OPOSBiometrics, _IOPOSBiometricsEvents_Event, IOPOSBiometrics_1_10 {
+        public virtual extern event _IOPOSBiometricsEvents_DataEventEventHandler DataEvent;
+        public virtual extern event _IOPOSBiometricsEvents_DirectIOEventEventHandler DirectIOEvent;
+        public virtual extern event _IOPOSBiometricsEvents_ErrorEventEventHandler ErrorEvent;
+        public virtual extern event _IOPOSBiometricsEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
         
         /// <summary>
         /// DispIds are the dispatch numbers the late-bound caller uses; renumbering or reusing one

@@ -19,6 +19,7 @@ namespace POS.Devices.Tests
             typeof(OPOSRFIDScannerClass),
             typeof(OPOSElectronicValueRWClass),
             typeof(OPOSCheckScannerClass),
+            typeof(OPOSBiometricsClass),
         };
 
         /// <summary>The devices whose provider's Dispose detaches the sinks still advised.</summary>
@@ -28,6 +29,7 @@ namespace POS.Devices.Tests
             typeof(OPOSTotalsClass),
             typeof(OPOSElectronicValueRWClass),
             typeof(OPOSCheckScannerClass),
+            typeof(OPOSBiometricsClass),
         };
 
         [Theory]
