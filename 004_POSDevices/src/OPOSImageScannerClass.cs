@@ -12,6 +12,10 @@ namespace POS.Devices
     [ComSourceInterfaces("POS.Devices._IOPOSImageScannerEvents\0\0"), Guid("CCB90312-B81E-11D2-AB74-0040054C3719"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class OPOSImageScannerClass : IOPOSImageScanner, OPOSImageScanner, _IOPOSImageScannerEvents_Event, IOPOSImageScanner_1_11
     {
+        public virtual extern event _IOPOSImageScannerEvents_DataEventEventHandler DataEvent;
+        public virtual extern event _IOPOSImageScannerEvents_DirectIOEventEventHandler DirectIOEvent;
+        public virtual extern event _IOPOSImageScannerEvents_ErrorEventEventHandler ErrorEvent;
+        public virtual extern event _IOPOSImageScannerEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
         /// <summary>
         /// The SO members carry TypeLibFunc 0x40, which marks them as hidden. They are the entry
         /// points the service object uses to raise events through the control object, and the

@@ -20,6 +20,7 @@ namespace POS.Devices.Tests
             typeof(OPOSElectronicValueRWClass),
             typeof(OPOSCheckScannerClass),
             typeof(OPOSBiometricsClass),
+            typeof(OPOSImageScannerClass),
         };
 
         /// <summary>The devices whose provider's Dispose detaches the sinks still advised.</summary>
@@ -30,6 +31,7 @@ namespace POS.Devices.Tests
             typeof(OPOSElectronicValueRWClass),
             typeof(OPOSCheckScannerClass),
             typeof(OPOSBiometricsClass),
+            typeof(OPOSImageScannerClass),
         };
 
         [Theory]
