@@ -15,6 +15,8 @@ namespace POS.Devices {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("POS.Devices._IOPOSPOSPowerEvents\0\0")]
     public class OPOSPOSPowerClass : IOPOSPOSPower, OPOSPOSPower, _IOPOSPOSPowerEvents_Event, IOPOSPOSPower_1_9, IOPOSPOSPower_1_8, IOPOSPOSPower_1_5 {
+        public virtual extern event _IOPOSPOSPowerEvents_DirectIOEventEventHandler DirectIOEvent;
+        public virtual extern event _IOPOSPOSPowerEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
         
         /// <summary>
         /// TypeLibFunc 64 marks this member hidden in the type library. The SO* members are the

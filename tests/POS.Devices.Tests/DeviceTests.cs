@@ -21,6 +21,7 @@ namespace POS.Devices.Tests
             typeof(OPOSCheckScannerClass),
             typeof(OPOSBiometricsClass),
             typeof(OPOSImageScannerClass),
+            typeof(OPOSPOSPowerClass),
         };
 
         /// <summary>The devices whose provider's Dispose detaches the sinks still advised.</summary>
@@ -32,6 +33,7 @@ namespace POS.Devices.Tests
             typeof(OPOSCheckScannerClass),
             typeof(OPOSBiometricsClass),
             typeof(OPOSImageScannerClass),
+            typeof(OPOSPOSPowerClass),
         };
 
         [Theory]
