@@ -143,10 +143,10 @@ namespace POS.Devices
                     System.Threading.Monitor.Exit(this);
                 }
             }
-        /// <summary>
-        /// Same matching and release rules as remove_DataEvent, applied to the direct I/O slot. The
-        /// last remaining helper of any event type triggers the release.
-        /// </summary>
+            /// <summary>
+            /// Same matching and release rules as remove_DataEvent, applied to the direct I/O slot. The
+            /// last remaining helper of any event type triggers the release.
+            /// </summary>
             remove
             {
                 System.Threading.Monitor.Enter(this);
@@ -216,9 +216,9 @@ namespace POS.Devices
                     System.Threading.Monitor.Exit(this);
                 }
             }
-        /// <summary>
-        /// Same matching and release rules as remove_DataEvent, applied to the error slot.
-        /// </summary>
+            /// <summary>
+            /// Same matching and release rules as remove_DataEvent, applied to the error slot.
+            /// </summary>
             remove
             {
                 System.Threading.Monitor.Enter(this);
@@ -288,10 +288,10 @@ namespace POS.Devices
                     System.Threading.Monitor.Exit(this);
                 }
             }
-        /// <summary>
-        /// Same matching and release rules as remove_DataEvent, applied to the output-complete
-        /// slot.
-        /// </summary>
+            /// <summary>
+            /// Same matching and release rules as remove_DataEvent, applied to the output-complete
+            /// slot.
+            /// </summary>
             remove
             {
                 System.Threading.Monitor.Enter(this);
@@ -361,9 +361,9 @@ namespace POS.Devices
                     System.Threading.Monitor.Exit(this);
                 }
             }
-        /// <summary>
-        /// Same matching and release rules as remove_DataEvent, applied to the status-update slot.
-        /// </summary>
+            /// <summary>
+            /// Same matching and release rules as remove_DataEvent, applied to the status-update slot.
+            /// </summary>
             remove
             {
                 System.Threading.Monitor.Enter(this);
@@ -433,9 +433,9 @@ namespace POS.Devices
                     System.Threading.Monitor.Exit(this);
                 }
             }
-        /// <summary>
-        /// Same matching and release rules as remove_DataEvent, applied to the transition slot.
-        /// </summary>
+            /// <summary>
+            /// Same matching and release rules as remove_DataEvent, applied to the transition slot.
+            /// </summary>
             remove
             {
                 System.Threading.Monitor.Enter(this);

@@ -52,7 +52,10 @@ namespace POS.Devices.Tests
                 var map = controlClass.GetInterfaceMap(face);
                 for (int i = 0; i < map.InterfaceMethods.Length; i++)
                 {
-                    int? expected = DispIdOf(map.InterfaceMethods[i]), actual = DispIdOf(map.TargetMethods[i]);
+                    // An explicit member carries no DispId; the class's public method of that name does.
+                    var member = map.InterfaceMethods[i];
+                    var named = controlClass.GetMethod(member.Name, member.GetParameters().Select(p => p.ParameterType).ToArray());
+                    int? expected = DispIdOf(member), actual = DispIdOf(map.TargetMethods[i]) ?? named?.GetCustomAttribute<DispIdAttribute>()?.Value;
                     if (expected != null && actual != null)
                     {
                         Assert.True(expected == actual, $"{face.Name}.{map.InterfaceMethods[i].Name}: {expected} vs {actual}");
