@@ -58,7 +58,7 @@ namespace POS.Devices.Tests
                     int? expected = DispIdOf(member), actual = DispIdOf(map.TargetMethods[i]) ?? named?.GetCustomAttribute<DispIdAttribute>()?.Value;
                     if (expected != null && actual != null)
                     {
-                        Assert.True(expected == actual, $"{face.Name}.{map.InterfaceMethods[i].Name}: {expected} vs {actual}");
+                        Assert.True(expected == actual, $"{face.Name}.{member.Name}: {expected} vs {actual}");
                     }
                 }
             }
@@ -192,7 +192,6 @@ namespace POS.Devices.Tests
         private sealed class Recorder
         {
             private readonly string name;
-            private readonly Dictionary<Type, Delegate> handlers = new Dictionary<Type, Delegate>();
 
             public Recorder(string name)
             {
@@ -201,16 +200,15 @@ namespace POS.Devices.Tests
 
             public List<object[]> Calls { get; } = new List<object[]>();
 
+            /// <summary>
+            /// A new delegate each call; delegates on the same target and method are equal, which
+            /// is how the providers match a handler on remove.
+            /// </summary>
             public Delegate Handler(EventInfo ev)
             {
-                if (!handlers.TryGetValue(ev.EventHandlerType, out var handler))
-                {
-                    var shape = ev.EventHandlerType.GetMethod("Invoke").GetParameters().Length;
-                    var method = shape == 1 ? nameof(One) : shape == 3 ? nameof(Three) : nameof(Four);
-                    handler = Delegate.CreateDelegate(ev.EventHandlerType, this, method);
-                    handlers.Add(ev.EventHandlerType, handler);
-                }
-                return handler;
+                var shape = ev.EventHandlerType.GetMethod("Invoke").GetParameters().Length;
+                var method = shape == 1 ? nameof(One) : shape == 3 ? nameof(Three) : nameof(Four);
+                return Delegate.CreateDelegate(ev.EventHandlerType, this, method);
             }
 
             private void One(int a) => Calls.Add(new object[] { a });
