@@ -307,8 +307,8 @@ namespace POS.Devices
         }
 
         /// <summary>
-        /// Disposing does not detach advised sinks. Handlers must be removed to Unadvise and
-        /// release the connection point.
+        /// Runs the finalizer, which unadvises every sink still advised and releases the
+        /// connection point.
         /// </summary>
         public void Dispose()
         {
@@ -317,6 +317,35 @@ namespace POS.Devices
             // time.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Every helper still listed is unadvised by its cookie, then the connection point is
+        /// released and both fields are nulled, as the last remove does.
+        /// </summary>
+        ~_IOPOSCATEvents_EventProvider()
+        {
+            // On the finalizer thread an exception would end the process, so any is dropped.
+            try
+            {
+                lock (this)
+                {
+                    if (null != this.m_ConnectionPoint)
+                    {
+                        foreach (_IOPOSCATEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        this.m_aEventSinkHelpers.Clear();
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
         }
     }
 

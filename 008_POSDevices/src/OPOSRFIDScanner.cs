@@ -373,6 +373,33 @@ namespace POS.Devices
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Every sink still listed is unadvised by its cookie, then the connection point is
+		/// released and both fields are nulled, as the last remove does.
+		/// </summary>
+		~_IOPOSRFIDScannerEvents_EventProvider()
+		{
+			// On the finalizer thread an exception would end the process, so any is dropped.
+			try
+			{
+				lock(this)
+				{
+					if ( m_ConnectionPoint != null )
+					{
+						foreach ( _IOPOSRFIDScannerEvents_SinkHelper tmp in m_aEventSinkHelpers )
+							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						m_aEventSinkHelpers.Clear();
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+			}
+			catch ( Exception )
+			{
+			}
+		}
 		
 	}
 

@@ -24,18 +24,6 @@ namespace POS.Devices.Tests
             typeof(OPOSPOSPowerClass),
         };
 
-        /// <summary>The devices whose provider's Dispose detaches the sinks still advised.</summary>
-        public static TheoryData<Type> DisposingDevices => new TheoryData<Type>
-        {
-            typeof(OPOSElectronicJournalClass),
-            typeof(OPOSTotalsClass),
-            typeof(OPOSElectronicValueRWClass),
-            typeof(OPOSCheckScannerClass),
-            typeof(OPOSBiometricsClass),
-            typeof(OPOSImageScannerClass),
-            typeof(OPOSPOSPowerClass),
-        };
-
         [Theory]
         [MemberData(nameof(Devices))]
         public void ControlClassIsJoined(Type controlClass)
@@ -127,7 +115,7 @@ namespace POS.Devices.Tests
         }
 
         [Theory]
-        [MemberData(nameof(DisposingDevices))]
+        [MemberData(nameof(Devices))]
         public void DisposeUnadvisesEverySink(Type controlClass)
         {
             var stub = new ControlObjectStub(controlClass);
