@@ -1,22 +1,106 @@
+#pragma warning disable 1591
+
 namespace POS.Devices
 {
-    public sealed partial class _IOPOSElectronicValueRWEvents_SinkHelper
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System;
+    
+    
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed partial class _IOPOSElectronicValueRWEvents_SinkHelper : _IOPOSElectronicValueRWEvents
     {
+        
         /// <summary>
-        /// The cookie Advise returned for this helper; Unadvise takes it to detach the helper.
+        /// Each event is forwarded only when a handler is registered; with none, the event is
+        /// dropped and any ref arguments go back unchanged.
         /// </summary>
-        public int m_dwCookie;
+        public void DataEvent(int Status)
+        {
+            if ((m_DataEventDelegate != null))
+            {
+                m_DataEventDelegate(Status);
+            }
+            else
+            {
+                return;
+            }
+        }
         
-        public _IOPOSElectronicValueRWEvents_DataEventEventHandler m_DataEventDelegate;
+        public void DirectIOEvent(int EventNumber, ref int pData, ref string pString)
+        {
+            if ((m_DirectIOEventDelegate != null))
+            {
+                m_DirectIOEventDelegate(EventNumber, ref pData, ref pString);
+            }
+            else
+            {
+                return;
+            }
+        }
         
-        public _IOPOSElectronicValueRWEvents_DirectIOEventEventHandler m_DirectIOEventDelegate;
+        public void ErrorEvent(int ResultCode, int ResultCodeExtended, int ErrorLocus, ref int pErrorResponse)
+        {
+            if ((m_ErrorEventDelegate != null))
+            {
+                m_ErrorEventDelegate(ResultCode, ResultCodeExtended, ErrorLocus, ref pErrorResponse);
+            }
+            else
+            {
+                return;
+            }
+        }
         
-        public _IOPOSElectronicValueRWEvents_ErrorEventEventHandler m_ErrorEventDelegate;
+        public void OutputCompleteEvent(int OutputID)
+        {
+            if ((m_OutputCompleteEventDelegate != null))
+            {
+                m_OutputCompleteEventDelegate(OutputID);
+            }
+            else
+            {
+                return;
+            }
+        }
         
-        public _IOPOSElectronicValueRWEvents_OutputCompleteEventEventHandler m_OutputCompleteEventDelegate;
+        public void StatusUpdateEvent(int Data)
+        {
+            if ((m_StatusUpdateEventDelegate != null))
+            {
+                m_StatusUpdateEventDelegate(Data);
+            }
+            else
+            {
+                return;
+            }
+        }
         
-        public _IOPOSElectronicValueRWEvents_StatusUpdateEventEventHandler m_StatusUpdateEventDelegate;
+        public void TransitionEvent(int EventNumber, ref int pData, ref string pString)
+        {
+            if ((m_TransitionEventDelegate != null))
+            {
+                m_TransitionEventDelegate(EventNumber, ref pData, ref pString);
+            }
+            else
+            {
+                return;
+            }
+        }
         
-        public _IOPOSElectronicValueRWEvents_TransitionEventEventHandler m_TransitionEventDelegate;
+        /// <summary>
+        /// Internal, so only code in this assembly can create the sink; it starts with a zero
+        /// cookie and no handlers.
+        /// </summary>
+        internal _IOPOSElectronicValueRWEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_DataEventDelegate = null;
+            m_DirectIOEventDelegate = null;
+            m_ErrorEventDelegate = null;
+            m_OutputCompleteEventDelegate = null;
+            m_StatusUpdateEventDelegate = null;
+            m_TransitionEventDelegate = null;
+        }
     }
 }
