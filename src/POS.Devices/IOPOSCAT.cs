@@ -9,21 +9,21 @@ namespace POS.Devices
     /// new. Reordering or dropping one shifts the slots the runtime calls through. The DispIds must
     /// match the control's dispatch IDs.
     /// </summary>
-    [ComImport, TypeLibType((short)0x1040), Guid("CCB94051-B81E-11D2-AB74-0040054C3719")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("CCB94051-B81E-11D2-AB74-0040054C3719")]
     public interface IOPOSCAT : IOPOSCAT_1_9
     {
         #region IOPOSCommon
 
         #region Methods
 
-        [DispId(1), TypeLibFunc((short)0x40)]
+        [DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new void SODataDummy([In] int Status);
 
         #endregion
 
         #region Methods
 
-        [DispId(2), TypeLibFunc((short)0x40)]
+        [DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new void SODirectIO(
             [In]
             int EventNumber,
@@ -33,7 +33,7 @@ namespace POS.Devices
             ref string pString);
 
 
-        [DispId(3), TypeLibFunc((short)0x40)]
+        [DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new void SOError(
             [In]
             int ResultCode,
@@ -44,12 +44,12 @@ namespace POS.Devices
             [In, Out]
             ref int pErrorResponse);
 
-        [DispId(4), TypeLibFunc((short)0x40)]
+        [DispId(4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new void SOOutputComplete(
             [In]
             int OutputID);
 
-        [DispId(5), TypeLibFunc((short)0x40)]
+        [DispId(5), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new void SOStatusUpdate(
             [In]
             int Data);
@@ -62,7 +62,7 @@ namespace POS.Devices
 
         #region Methods
 
-        [DispId(9), TypeLibFunc((short)0x40)]
+        [DispId(9), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new int SOProcessID();
 
         #endregion

@@ -6,22 +6,22 @@ namespace POS.Devices
 {
     /// <summary>
     /// COM import of the OPOS CAT control interface; the Guid must match the registered type
-    /// library, or the cast from the control object fails at run time. TypeLibType(4160) keeps the
+    /// library, or the cast from the control object fails at run time. TypeLibType keeps the
     /// dispatch and dual flags of the type library.
     /// </summary>
-    [Guid("CCB91051-B81E-11D2-AB74-0040054C3719"), TypeLibType(4160), ComImport]
+    [Guid("CCB91051-B81E-11D2-AB74-0040054C3719"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IOPOSCAT_1_5
     {
         #region Methods
 
         /// <summary>
         /// The SO* members are callbacks the service object makes into the control, marked hidden
-        /// by TypeLibFunc(64). Application code is not meant to call them. They stay declared so
-        /// the vtable slot order matches the type library, since the interface is called through
-        /// the vtable as well as by DispId.
+        /// by TypeLibFuncFlags.FHidden. Application code is not meant to call them. They stay
+        /// declared so the vtable slot order matches the type library, since the interface is
+        /// called through the vtable as well as by DispId.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime),
-        DispId(1), TypeLibFunc(64)]
+        DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SODataDummy([In] int Status);
 
         /// <summary>
@@ -29,19 +29,19 @@ namespace POS.Devices
         /// caller must pass initialized variables.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2),
-        TypeLibFunc(64)]
+        TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SODirectIO([In] int EventNumber, [In, Out] ref int pData, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pString);
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(64),
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden),
         DispId(3)]
         void SOError([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(64),
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden),
         DispId(4)]
         void SOOutputComplete([In] int OutputID);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(5),
-        TypeLibFunc(64)]
+        TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SOStatusUpdate([In] int Data);
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace POS.Devices
         /// ids, and inserting or reordering them shifts the vtable slots of every member after
         /// them.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(64),
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden),
         DispId(9)]
         int SOProcessID();
 

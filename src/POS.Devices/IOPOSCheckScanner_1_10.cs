@@ -12,37 +12,37 @@ namespace POS.Devices
     /// </summary>
     [ComImport]
     [Guid("CCB93231-B81E-11D2-AB74-0040054C3719")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IOPOSCheckScanner_1_10 : IOPOSCheckScanner_1_9
     {
         /// <summary>
-        /// The SO-prefixed members carry TypeLibFunc(0x40), which hides them from type browsers.
-        /// They are the entry points the service object calls back into the control object to raise
-        /// events, not calls for the application.
+        /// The SO-prefixed members carry TypeLibFuncFlags.FHidden, which hides them from type
+        /// browsers. They are the entry points the service object calls back into the control
+        /// object to raise events, not calls for the application.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SOData([In, MarshalAs(UnmanagedType.I4)] int Status);
         /// <summary>
         /// pData and pString are passed by reference in both directions, so the receiver can hand
         /// values back to the service object through them.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SODirectIO([In, MarshalAs(UnmanagedType.I4)] int EventNumber, [In, Out] ref int pData, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pString);
         /// <summary>
         /// pErrorResponse is in and out, so the handler of the error event can overwrite the
         /// response the service object will act on.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SOError([In, MarshalAs(UnmanagedType.I4)] int ResultCode, [In, MarshalAs(UnmanagedType.I4)] int ResultCodeExtended, [In, MarshalAs(UnmanagedType.I4)] int ErrorLocus, [In, Out, MarshalAs(UnmanagedType.I4)] ref int pErrorResponse);
         /// <summary>
         /// The name marks this as a placeholder slot that keeps DispId 4 occupied so the numbering
         /// stays stable.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SOOutputCompleteDummy([In, MarshalAs(UnmanagedType.I4)] int OutputID);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SOStatusUpdate([In, MarshalAs(UnmanagedType.I4)] int Data);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int SOProcessID();
         [DispId(49)]
         int OpenResult { [DispId(49), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.I4)] get; }

@@ -15,32 +15,32 @@ namespace POS.Devices
     public interface IOPOSImageScanner_1_11
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1)]
         void SOData([In] int Status);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2)]
         void SODirectIO([In] int EventNumber, [In, Out] ref int pData, [MarshalAs(UnmanagedType.BStr), Out, In] ref string pString);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(3)]
         void SOError([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(4)]
         void SOOutputCompleteDummy([In] int OutputID);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(5)]
         void SOStatusUpdate([In] int Data);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(9)]
         int SOProcessID();
 

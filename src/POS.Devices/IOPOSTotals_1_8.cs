@@ -8,7 +8,7 @@ namespace POS.Devices
 	/// through IDispatch. Member order here must match the type library's vtable order. Reordering,
 	/// inserting or removing members shifts every later slot and calls the wrong native method.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("CCB92081-B81E-11D2-AB74-0040054C3719")]
 	[ComImport]
 	public interface IOPOSTotals_1_8 : IOPOSTotals_1_5
@@ -18,27 +18,27 @@ namespace POS.Devices
 		/// They keep their vtable slots but are not meant for application calls.
 		/// </summary>
 		[DispId(1)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void SODataDummy([In] int Status);
 
 		[DispId(2)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void SODirectIO([In] int EventNumber, [In][Out] ref int pData, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string pString);
 
 		[DispId(3)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void SOErrorDummy([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In][Out] ref int pErrorResponse);
 
 		[DispId(4)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void SOOutputCompleteDummy([In] int OutputID);
 
 		[DispId(5)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void SOStatusUpdate([In] int Data);
 
 		[DispId(9)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		int SOProcessID();
 
 		/// <summary>

@@ -7,13 +7,13 @@ namespace POS.Devices
     /// <summary>
     /// The class has no managed body. ComImport makes "new OPOSCATClass()" create the registered
     /// COM object with this Guid, and every call below is forwarded to it. Changing the Guid
-    /// therefore changes which object is created. ClassInterface value 0 means no class interface
+    /// therefore changes which object is created. ClassInterfaceType.None means no class interface
     /// is generated, so COM clients reach the object only through the interfaces listed next.
     /// ComSourceInterfaces names the event interface whose sink is hooked up when handlers are
-    /// added; the string is a list ended by two null characters. TypeLibType value 2 marks the
-    /// class as creatable.
+    /// added; the string is a list ended by two null characters. TypeLibTypeFlags.FCanCreate marks
+    /// the class as creatable.
     /// </summary>
-    [ClassInterface((short) 0), ComImport, Guid("CCB90052-B81E-11D2-AB74-0040054C3719"), ComSourceInterfaces("POS.Devices._IOPOSCATEvents\0\0"), TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("CCB90052-B81E-11D2-AB74-0040054C3719"), ComSourceInterfaces("POS.Devices._IOPOSCATEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class OPOSCATClass : IOPOSCAT, OPOSCAT, _IOPOSCATEvents_Event, IOPOSCAT_1_9, IOPOSCAT_1_8, IOPOSCAT_1_5
     {
         public virtual extern event _IOPOSCATEvents_DirectIOEventEventHandler DirectIOEvent;
@@ -21,34 +21,34 @@ namespace POS.Devices
         public virtual extern event _IOPOSCATEvents_OutputCompleteEventEventHandler OutputCompleteEvent;
         public virtual extern event _IOPOSCATEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
         /// <summary>
-        /// TypeLibFunc 0x40 hides this member from type library browsers. The SO members are the
-        /// entry points the service object calls back into to raise events; they are not for the
-        /// checkout program. DispId 1 through 9 must stay as they are, because late-bound callers
-        /// find members by these numbers rather than by name.
+        /// TypeLibFuncFlags.FHidden hides this member from type library browsers. The SO members
+        /// are the entry points the service object calls back into to raise events; they are not
+        /// for the checkout program. DispId 1 through 9 must stay as they are, because late-bound
+        /// callers find members by these numbers rather than by name.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1)]
         public virtual extern void SODataDummy([In] int Status);
         /// <summary>
         /// pData and pString are in/out. The caller's variables may be overwritten with whatever
         /// the callee writes back, so do not pass values that must stay unchanged.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SODirectIO([In] int EventNumber, [In, Out] ref int pData, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pString);
         /// <summary>
         /// pErrorResponse is in/out, so the value an error handler sets on it is the one passed
         /// back across the call.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SOError([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(4)]
         public virtual extern void SOOutputComplete([In] int OutputID);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(5)]
         public virtual extern void SOStatusUpdate([In] int Data);
         /// <summary>
         /// Returns the process id seen by the service object. It is hidden like the other SO
         /// members.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(9)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(9)]
         public virtual extern int SOProcessID();
         /// <summary>
         /// Every operation returns its status as an int instead of throwing. Under OPOS, 0 means
@@ -182,17 +182,17 @@ namespace POS.Devices
         /// Properties exist only here, so a caller must cast to IOPOSCAT_1_9, IOPOSCAT_1_8 or
         /// IOPOSCAT_1_5 to read them. All three forward to the same COM object.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSCAT_1_9.SODataDummy([In] int Status);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSCAT_1_9.SODirectIO([In] int EventNumber, [In, Out] ref int pData, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pString);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSCAT_1_9.SOError([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSCAT_1_9.SOOutputComplete([In] int OutputID);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSCAT_1_9.SOStatusUpdate([In] int Data);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern int IOPOSCAT_1_9.SOProcessID();
         /// <summary>
         /// OpenResult reports the outcome of Open even when Open itself failed.
@@ -623,17 +623,17 @@ namespace POS.Devices
         /// The 1.8 interface repeats the 1.5 members and adds the statistics members. Its DispIds
         /// must match the public methods above.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSCAT_1_8.SODataDummy([In] int Status);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSCAT_1_8.SODirectIO([In] int EventNumber, [In, Out] ref int pData, [In, MarshalAs(UnmanagedType.BStr), Out] ref string pString);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSCAT_1_8.SOError([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSCAT_1_8.SOOutputComplete([In] int OutputID);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSCAT_1_8.SOStatusUpdate([In] int Data);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern int IOPOSCAT_1_8.SOProcessID();
         extern int IOPOSCAT_1_8.OpenResult
         {
@@ -956,17 +956,17 @@ namespace POS.Devices
         /// The 1.5 interface is the oldest set exposed here. It has no statistics, firmware, cash
         /// deposit or lock members, so code holding only this interface cannot reach them.
         /// </summary>
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSCAT_1_5.SODataDummy([In] int Status);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSCAT_1_5.SODirectIO([In] int EventNumber, [In, Out] ref int pData, [In, MarshalAs(UnmanagedType.BStr), Out] ref string pString);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSCAT_1_5.SOError([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSCAT_1_5.SOOutputComplete([In] int OutputID);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSCAT_1_5.SOStatusUpdate([In] int Data);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern int IOPOSCAT_1_5.SOProcessID();
         extern int IOPOSCAT_1_5.OpenResult
         {

@@ -17,25 +17,25 @@ namespace POS.Devices
         public virtual extern event _IOPOSImageScannerEvents_ErrorEventEventHandler ErrorEvent;
         public virtual extern event _IOPOSImageScannerEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
         /// <summary>
-        /// The SO members carry TypeLibFunc 0x40, which marks them as hidden. They are the entry
-        /// points the service object uses to raise events through the control object, and the
+        /// The SO members carry TypeLibFuncFlags.FHidden, which marks them as hidden. They are the
+        /// entry points the service object uses to raise events through the control object, and the
         /// application is not meant to call them. DispIds 1 to 5 line up with the event interface.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SOData([In] int Status);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(2)]
         public virtual extern void SODirectIO([In] int EventNumber, [In, Out] ref int pData, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pString);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SOError([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
         /// <summary>
         /// DispId 4 is kept so that the numbering lines up with the event interface. No matching
         /// OutputCompleteEvent is declared there.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SOOutputCompleteDummy([In] int OutputID);
-        [DispId(5), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SOStatusUpdate([In] int Data);
-        [DispId(9), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(9), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int SOProcessID();
         /// <summary>
         /// Each method here returns an int result code instead of throwing, and the extended detail
@@ -85,17 +85,17 @@ namespace POS.Devices
         /// dispatch goes through that interface's own declarations. The public virtual members
         /// above are the ones that carry the DispIds.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSImageScanner_1_11.SOData([In] int Status);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSImageScanner_1_11.SODirectIO([In] int EventNumber, [In, Out] ref int pData, [MarshalAs(UnmanagedType.BStr), Out, In] ref string pString);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSImageScanner_1_11.SOError([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSImageScanner_1_11.SOOutputCompleteDummy([In] int OutputID);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSImageScanner_1_11.SOStatusUpdate([In] int Data);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern int IOPOSImageScanner_1_11.SOProcessID();
         /// <summary>
         /// The property accessors are declared only through the 1_11 interface. A caller has to

@@ -10,7 +10,7 @@ namespace POS.Devices {
     /// ClassInterfaceType.None means callers reach it only through the listed interfaces.
     /// </summary>
     [ComImport]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("CCB90222-B81E-11D2-AB74-0040054C3719")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("POS.Devices._IOPOSPOSPowerEvents\0\0")]
@@ -25,7 +25,7 @@ namespace POS.Devices {
         /// these numbers and not by name.
         /// </summary>
         [DispId(1)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SODataDummy([In()] int Status);
         
@@ -34,7 +34,7 @@ namespace POS.Devices {
         /// control returns, so read them after the call, not before.
         /// </summary>
         [DispId(2)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SODirectIO([In()] int EventNumber, [In()] [Out()] ref int pData, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string pString);
         
@@ -43,17 +43,17 @@ namespace POS.Devices {
         /// sees as the response to the error.
         /// </summary>
         [DispId(3)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SOErrorDummy([In()] int ResultCode, [In()] int ResultCodeExtended, [In()] int ErrorLocus, [In()] [Out()] ref int pErrorResponse);
         
         [DispId(4)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SOOutputCompleteDummy([In()] int OutputID);
         
         [DispId(5)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SOStatusUpdate([In()] int Data);
         
@@ -62,7 +62,7 @@ namespace POS.Devices {
         /// result.
         /// </summary>
         [DispId(9)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int SOProcessID();
         
@@ -177,27 +177,27 @@ namespace POS.Devices {
         /// IOPOSPOSPower_1_9 reference. They carry no DispId, so they take their dispatch identity
         /// from the interface declaration.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_9.SODataDummy([In()] int Status);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_9.SODirectIO([In()] int EventNumber, [In()] [Out()] ref int pData, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string pString);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_9.SOErrorDummy([In()] int ResultCode, [In()] int ResultCodeExtended, [In()] int ErrorLocus, [In()] [Out()] ref int pErrorResponse);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_9.SOOutputCompleteDummy([In()] int OutputID);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_9.SOStatusUpdate([In()] int Data);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern int IOPOSPOSPower_1_9.SOProcessID();
         
@@ -525,27 +525,27 @@ namespace POS.Devices {
         /// The 1_8 interface stops at the statistics members. Firmware, battery and the Restart,
         /// Standby and Suspend calls are not part of it.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_8.SODataDummy([In()] int Status);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_8.SODirectIO([In()] int EventNumber, [In()] [Out()] ref int pData, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string pString);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_8.SOErrorDummy([In()] int ResultCode, [In()] int ResultCodeExtended, [In()] int ErrorLocus, [In()] [Out()] ref int pErrorResponse);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_8.SOOutputCompleteDummy([In()] int OutputID);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_8.SOStatusUpdate([In()] int Data);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern int IOPOSPOSPower_1_8.SOProcessID();
         
@@ -753,27 +753,27 @@ namespace POS.Devices {
         /// The 1_5 interface stops at ShutdownPOS and has no statistics members. Its members
         /// forward to the same COM object as the 1_8 and 1_9 members.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_5.SODataDummy([In()] int Status);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_5.SODirectIO([In()] int EventNumber, [In()] [Out()] ref int pData, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string pString);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_5.SOErrorDummy([In()] int ResultCode, [In()] int ResultCodeExtended, [In()] int ErrorLocus, [In()] [Out()] ref int pErrorResponse);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_5.SOOutputCompleteDummy([In()] int OutputID);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSPOSPower_1_5.SOStatusUpdate([In()] int Data);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern int IOPOSPOSPower_1_5.SOProcessID();
         

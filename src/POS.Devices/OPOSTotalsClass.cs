@@ -12,7 +12,7 @@ namespace POS.Devices
     /// ComSourceInterfaces value is a list ended by a double null, which is why "\0\0" trails the
     /// event interface name.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("CCB90082-B81E-11D2-AB74-0040054C3719"), TypeLibType(2), ComSourceInterfaces("POS.Devices._IOPOSTotalsEvents\0\0")]
+    [ClassInterface(ClassInterfaceType.None), Guid("CCB90082-B81E-11D2-AB74-0040054C3719"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("POS.Devices._IOPOSTotalsEvents\0\0")]
     [ComImport]
     public class OPOSTotalsClass : IOPOSTotals, OPOSTotals, _IOPOSTotalsEvents_Event, IOPOSTotals_1_9, IOPOSTotals_1_8, IOPOSTotals_1_5
     {
@@ -22,27 +22,27 @@ namespace POS.Devices
         /// None of the externs in this class have a managed body. InternalCall hands each call to
         /// the runtime, which forwards it to the COM object. The DispId values are the dispatch ids
         /// the object expects, so they must stay as they are for late-bound callers and the event
-        /// wiring. TypeLibFunc(0x40) is the hidden function flag: these SO members stay out of
-        /// browsing tools but keep their slots.
+        /// wiring. TypeLibFuncFlags.FHidden is the hidden function flag: these SO members stay out
+        /// of browsing tools but keep their slots.
         /// </summary>
-        [DispId(1), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SODataDummy([In] int Status);
         /// <summary>
         /// The ref int and ref string are marshalled in both directions, so the service object can
         /// read and replace both values in place. The string crosses as a BSTR.
         /// </summary>
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         public virtual extern void SODirectIO([In] int EventNumber, [In, Out] ref int pData, [MarshalAs(UnmanagedType.BStr), In, Out] ref string pString);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(3)]
         public virtual extern void SOErrorDummy([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SOOutputCompleteDummy([In] int OutputID);
-        [DispId(5), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SOStatusUpdate([In] int Data);
         /// <summary>
         /// This returns an id from the object and takes no arguments.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int SOProcessID();
         /// <summary>
         /// This and the other int-returning methods return the OPOS result code. The same value can
@@ -168,17 +168,17 @@ namespace POS.Devices
         /// have no DispId because they bind through that interface's own layout, not through
         /// dispatch ids. Each forwards to the same COM object as the public members above.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSTotals_1_9.SODataDummy([In] int Status);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSTotals_1_9.SODirectIO([In] int EventNumber, [In, Out] ref int pData, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pString);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSTotals_1_9.SOErrorDummy([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSTotals_1_9.SOOutputCompleteDummy([In] int OutputID);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSTotals_1_9.SOStatusUpdate([In] int Data);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern int IOPOSTotals_1_9.SOProcessID();
         /// <summary>
         /// The properties exist only on the versioned interfaces, not as public class members. To
@@ -282,17 +282,17 @@ namespace POS.Devices
         /// The 1_8 set matches 1_9 except that it has no firmware members. It still carries
         /// statistics.
         /// </summary>
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSTotals_1_8.SODataDummy([In] int Status);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSTotals_1_8.SODirectIO([In] int EventNumber, [In, Out] ref int pData, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pString);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSTotals_1_8.SOErrorDummy([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSTotals_1_8.SOOutputCompleteDummy([In] int OutputID);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSTotals_1_8.SOStatusUpdate([In] int Data);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern int IOPOSTotals_1_8.SOProcessID();
         extern int IOPOSTotals_1_8.OpenResult { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern string IOPOSTotals_1_8.CheckHealthText { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -378,17 +378,17 @@ namespace POS.Devices
         /// The 1_5 set holds the base device, file, transaction and power members only, with no
         /// statistics and no firmware.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOPOSTotals_1_5.SODataDummy([In] int Status);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSTotals_1_5.SODirectIO([In] int EventNumber, [In, Out] ref int pData, [Out, MarshalAs(UnmanagedType.BStr), In] ref string pString);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSTotals_1_5.SOErrorDummy([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSTotals_1_5.SOOutputCompleteDummy([In] int OutputID);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IOPOSTotals_1_5.SOStatusUpdate([In] int Data);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         extern int IOPOSTotals_1_5.SOProcessID();
         extern int IOPOSTotals_1_5.OpenResult { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern string IOPOSTotals_1_5.CheckHealthText { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }

@@ -5,11 +5,11 @@ namespace POS.Devices
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The InterfaceType value 2 makes this a dispatch-only interface, so the control object calls
+    /// InterfaceIsIDispatch makes this a dispatch-only interface, so the control object calls
     /// these handlers by DispId and not by vtable slot. The DispIds must match those of the SO
     /// callbacks on the class (1, 2, 3, 5) and nothing else.
     /// </summary>
-    [Guid("CCB90313-B81E-11D2-AB74-0040054C3719"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType((short) 2)]
+    [Guid("CCB90313-B81E-11D2-AB74-0040054C3719"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IOPOSImageScannerEvents
     {
         /// <summary>
