@@ -42,7 +42,7 @@ namespace POS.Devices
         25
       });
       this.m_ConnectionPointContainer.FindConnectionPoint(ref tRIID, out tConnectionPoint);
-      this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tConnectionPoint;
+      this.m_ConnectionPoint = tConnectionPoint;
       this.m_aEventSinkHelpers = new ArrayList();
     }
 
@@ -54,26 +54,26 @@ namespace POS.Devices
     {
       add
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_ConnectionPoint == null)
             this.Init();
           _IOPOSBiometricsEvents_SinkHelper sinkHelper = new _IOPOSBiometricsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+          this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
           sinkHelper.m_dwCookie = cookie;
           sinkHelper.m_DataEventDelegate = value;
-          this.m_aEventSinkHelpers.Add((object) sinkHelper);
+          this.m_aEventSinkHelpers.Add(sinkHelper);
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
       remove
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_aEventSinkHelpers == null)
@@ -86,15 +86,15 @@ namespace POS.Devices
           do
           {
             sinkHelper = (_IOPOSBiometricsEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-            if (sinkHelper.m_DataEventDelegate != null && sinkHelper.m_DataEventDelegate.Equals((object) value))
+            if (sinkHelper.m_DataEventDelegate != null && sinkHelper.m_DataEventDelegate.Equals(value))
             {
               this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
               if (count <= 1)
               {
-                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-                this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
-                this.m_aEventSinkHelpers = (ArrayList) null;
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
               }
               break;
             }
@@ -104,7 +104,7 @@ namespace POS.Devices
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
     }
@@ -117,26 +117,26 @@ namespace POS.Devices
     {
       add
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_ConnectionPoint == null)
             this.Init();
           _IOPOSBiometricsEvents_SinkHelper sinkHelper = new _IOPOSBiometricsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+          this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
           sinkHelper.m_dwCookie = cookie;
           sinkHelper.m_DirectIOEventDelegate = value;
-          this.m_aEventSinkHelpers.Add((object) sinkHelper);
+          this.m_aEventSinkHelpers.Add(sinkHelper);
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
       remove
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_aEventSinkHelpers == null)
@@ -149,15 +149,15 @@ namespace POS.Devices
           do
           {
             sinkHelper = (_IOPOSBiometricsEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-            if (sinkHelper.m_DirectIOEventDelegate != null && sinkHelper.m_DirectIOEventDelegate.Equals((object) value))
+            if (sinkHelper.m_DirectIOEventDelegate != null && sinkHelper.m_DirectIOEventDelegate.Equals(value))
             {
               this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
               if (count <= 1)
               {
-                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-                this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
-                this.m_aEventSinkHelpers = (ArrayList) null;
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
               }
               break;
             }
@@ -167,7 +167,7 @@ namespace POS.Devices
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
     }
@@ -180,26 +180,26 @@ namespace POS.Devices
     {
       add
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_ConnectionPoint == null)
             this.Init();
           _IOPOSBiometricsEvents_SinkHelper sinkHelper = new _IOPOSBiometricsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+          this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
           sinkHelper.m_dwCookie = cookie;
           sinkHelper.m_ErrorEventDelegate = value;
-          this.m_aEventSinkHelpers.Add((object) sinkHelper);
+          this.m_aEventSinkHelpers.Add(sinkHelper);
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
       remove
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_aEventSinkHelpers == null)
@@ -212,15 +212,15 @@ namespace POS.Devices
           do
           {
             sinkHelper = (_IOPOSBiometricsEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-            if (sinkHelper.m_ErrorEventDelegate != null && sinkHelper.m_ErrorEventDelegate.Equals((object) value))
+            if (sinkHelper.m_ErrorEventDelegate != null && sinkHelper.m_ErrorEventDelegate.Equals(value))
             {
               this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
               if (count <= 1)
               {
-                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-                this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
-                this.m_aEventSinkHelpers = (ArrayList) null;
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
               }
               break;
             }
@@ -230,7 +230,7 @@ namespace POS.Devices
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
     }
@@ -243,26 +243,26 @@ namespace POS.Devices
     {
       add
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_ConnectionPoint == null)
             this.Init();
           _IOPOSBiometricsEvents_SinkHelper sinkHelper = new _IOPOSBiometricsEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+          this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
           sinkHelper.m_dwCookie = cookie;
           sinkHelper.m_StatusUpdateEventDelegate = value;
-          this.m_aEventSinkHelpers.Add((object) sinkHelper);
+          this.m_aEventSinkHelpers.Add(sinkHelper);
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
       remove
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_aEventSinkHelpers == null)
@@ -275,15 +275,15 @@ namespace POS.Devices
           do
           {
             sinkHelper = (_IOPOSBiometricsEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-            if (sinkHelper.m_StatusUpdateEventDelegate != null && sinkHelper.m_StatusUpdateEventDelegate.Equals((object) value))
+            if (sinkHelper.m_StatusUpdateEventDelegate != null && sinkHelper.m_StatusUpdateEventDelegate.Equals(value))
             {
               this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
               if (count <= 1)
               {
-                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-                this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
-                this.m_aEventSinkHelpers = (ArrayList) null;
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
               }
               break;
             }
@@ -293,7 +293,7 @@ namespace POS.Devices
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
     }
@@ -310,7 +310,7 @@ namespace POS.Devices
     public void Dispose()
     {
       this.Cleanup();
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
 
     /// <summary>
@@ -320,7 +320,7 @@ namespace POS.Devices
     /// </summary>
     private void Cleanup()
     {
-      Monitor.Enter((object) this);
+      Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
@@ -328,13 +328,13 @@ namespace POS.Devices
         foreach (_IOPOSBiometricsEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
           this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
         this.m_aEventSinkHelpers.Clear();
-        Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-        this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
-        this.m_aEventSinkHelpers = (ArrayList) null;
+        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        this.m_ConnectionPoint = null;
+        this.m_aEventSinkHelpers = null;
       }
       finally
       {
-        Monitor.Exit((object) this);
+        Monitor.Exit(this);
       }
     }
   }

@@ -1,6 +1,5 @@
 namespace POS.Devices
 {
-  using System.Collections;
   using System.Runtime.InteropServices;
   using System.Threading;
 
@@ -13,7 +12,7 @@ namespace POS.Devices
     /// </summary>
     private void Cleanup()
     {
-      Monitor.Enter((object) this);
+      Monitor.Enter(this);
       try
       {
         if (this.m_ConnectionPoint == null)
@@ -21,13 +20,13 @@ namespace POS.Devices
         foreach (_IOPOSElectronicJournalEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
           this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
         this.m_aEventSinkHelpers.Clear();
-        Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-        this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
-        this.m_aEventSinkHelpers = (ArrayList) null;
+        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        this.m_ConnectionPoint = null;
+        this.m_aEventSinkHelpers = null;
       }
       finally
       {
-        Monitor.Exit((object) this);
+        Monitor.Exit(this);
       }
     }
   }

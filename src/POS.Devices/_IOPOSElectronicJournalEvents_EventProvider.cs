@@ -44,7 +44,7 @@ namespace POS.Devices
       // A failed lookup throws here, before m_ConnectionPoint is set, so the next add calls Init
       // again.
       this.m_ConnectionPointContainer.FindConnectionPoint(ref tRIID, out tConnectionPoint);
-      this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tConnectionPoint;
+      this.m_ConnectionPoint = tConnectionPoint;
       // The list exists only while a connection point is held. The remove accessors treat a null
       // list as having no subscribers.
       this.m_aEventSinkHelpers = new ArrayList();
@@ -56,7 +56,7 @@ namespace POS.Devices
       {
         // Every add and remove on all five events locks the same object, so changes to the shared
         // connection point and list never interleave.
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           // A null connection point means no subscribers remain, either before the first add or
@@ -69,19 +69,19 @@ namespace POS.Devices
           int cookie = 0;
           // Until the delegate is assigned two lines below, a callback reaching this helper finds
           // it null and does nothing. If Advise throws, the helper is never added to the list.
-          this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+          this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
           sinkHelper.m_dwCookie = cookie;
           sinkHelper.m_DataEventDelegate = value;
-          this.m_aEventSinkHelpers.Add((object) sinkHelper);
+          this.m_aEventSinkHelpers.Add(sinkHelper);
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
       remove
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           // Null means nothing is subscribed, so removing is a no-op.
@@ -97,7 +97,7 @@ namespace POS.Devices
             electronicJournalEventsSinkHelper = (_IOPOSElectronicJournalEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             // Delegate equality compares target and method. Only the first match is removed, so a
             // handler added twice needs two removes.
-            if (electronicJournalEventsSinkHelper.m_DataEventDelegate != null && (electronicJournalEventsSinkHelper.m_DataEventDelegate.Equals((object) value) ? 1 : 0) != 0)
+            if (electronicJournalEventsSinkHelper.m_DataEventDelegate != null && electronicJournalEventsSinkHelper.m_DataEventDelegate.Equals(value))
             {
               this.m_aEventSinkHelpers.RemoveAt(index);
               // The cookie stored at add time detaches exactly this helper's advise.
@@ -107,9 +107,9 @@ namespace POS.Devices
               // reinitialise.
               if (count <= 1)
               {
-                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-                this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
-                this.m_aEventSinkHelpers = (ArrayList) null;
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
                 break;
               }
               break;
@@ -120,7 +120,7 @@ namespace POS.Devices
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
     }
@@ -129,7 +129,7 @@ namespace POS.Devices
     {
       add
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           // Same lazy setup as the DataEvent add.
@@ -137,19 +137,19 @@ namespace POS.Devices
             this.Init();
           _IOPOSElectronicJournalEvents_SinkHelper sinkHelper = new _IOPOSElectronicJournalEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+          this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
           sinkHelper.m_dwCookie = cookie;
           sinkHelper.m_DirectIOEventDelegate = value;
-          this.m_aEventSinkHelpers.Add((object) sinkHelper);
+          this.m_aEventSinkHelpers.Add(sinkHelper);
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
       remove
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           // Same removal rules as the DataEvent remove; only the delegate field matched differs.
@@ -163,15 +163,15 @@ namespace POS.Devices
           do
           {
             electronicJournalEventsSinkHelper = (_IOPOSElectronicJournalEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-            if (electronicJournalEventsSinkHelper.m_DirectIOEventDelegate != null && (electronicJournalEventsSinkHelper.m_DirectIOEventDelegate.Equals((object) value) ? 1 : 0) != 0)
+            if (electronicJournalEventsSinkHelper.m_DirectIOEventDelegate != null && electronicJournalEventsSinkHelper.m_DirectIOEventDelegate.Equals(value))
             {
               this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(electronicJournalEventsSinkHelper.m_dwCookie);
               if (count <= 1)
               {
-                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-                this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
-                this.m_aEventSinkHelpers = (ArrayList) null;
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
                 break;
               }
               break;
@@ -182,7 +182,7 @@ namespace POS.Devices
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
     }
@@ -191,26 +191,26 @@ namespace POS.Devices
     {
       add
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_ConnectionPoint == null)
             this.Init();
           _IOPOSElectronicJournalEvents_SinkHelper sinkHelper = new _IOPOSElectronicJournalEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+          this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
           sinkHelper.m_dwCookie = cookie;
           sinkHelper.m_ErrorEventDelegate = value;
-          this.m_aEventSinkHelpers.Add((object) sinkHelper);
+          this.m_aEventSinkHelpers.Add(sinkHelper);
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
       remove
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_aEventSinkHelpers == null)
@@ -224,15 +224,15 @@ namespace POS.Devices
           {
             electronicJournalEventsSinkHelper = (_IOPOSElectronicJournalEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             // Matches on the error delegate; the first equal one is removed.
-            if (electronicJournalEventsSinkHelper.m_ErrorEventDelegate != null && (electronicJournalEventsSinkHelper.m_ErrorEventDelegate.Equals((object) value) ? 1 : 0) != 0)
+            if (electronicJournalEventsSinkHelper.m_ErrorEventDelegate != null && electronicJournalEventsSinkHelper.m_ErrorEventDelegate.Equals(value))
             {
               this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(electronicJournalEventsSinkHelper.m_dwCookie);
               if (count <= 1)
               {
-                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-                this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
-                this.m_aEventSinkHelpers = (ArrayList) null;
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
                 break;
               }
               break;
@@ -243,7 +243,7 @@ namespace POS.Devices
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
     }
@@ -252,26 +252,26 @@ namespace POS.Devices
     {
       add
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_ConnectionPoint == null)
             this.Init();
           _IOPOSElectronicJournalEvents_SinkHelper sinkHelper = new _IOPOSElectronicJournalEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+          this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
           sinkHelper.m_dwCookie = cookie;
           sinkHelper.m_OutputCompleteEventDelegate = value;
-          this.m_aEventSinkHelpers.Add((object) sinkHelper);
+          this.m_aEventSinkHelpers.Add(sinkHelper);
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
       remove
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_aEventSinkHelpers == null)
@@ -285,15 +285,15 @@ namespace POS.Devices
           {
             electronicJournalEventsSinkHelper = (_IOPOSElectronicJournalEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             // Matches on the output-complete delegate; the first equal one is removed.
-            if (electronicJournalEventsSinkHelper.m_OutputCompleteEventDelegate != null && (electronicJournalEventsSinkHelper.m_OutputCompleteEventDelegate.Equals((object) value) ? 1 : 0) != 0)
+            if (electronicJournalEventsSinkHelper.m_OutputCompleteEventDelegate != null && electronicJournalEventsSinkHelper.m_OutputCompleteEventDelegate.Equals(value))
             {
               this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(electronicJournalEventsSinkHelper.m_dwCookie);
               if (count <= 1)
               {
-                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-                this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
-                this.m_aEventSinkHelpers = (ArrayList) null;
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
                 break;
               }
               break;
@@ -304,7 +304,7 @@ namespace POS.Devices
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
     }
@@ -313,26 +313,26 @@ namespace POS.Devices
     {
       add
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_ConnectionPoint == null)
             this.Init();
           _IOPOSElectronicJournalEvents_SinkHelper sinkHelper = new _IOPOSElectronicJournalEvents_SinkHelper();
           int cookie = 0;
-          this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+          this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
           sinkHelper.m_dwCookie = cookie;
           sinkHelper.m_StatusUpdateEventDelegate = value;
-          this.m_aEventSinkHelpers.Add((object) sinkHelper);
+          this.m_aEventSinkHelpers.Add(sinkHelper);
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
       remove
       {
-        Monitor.Enter((object) this);
+        Monitor.Enter(this);
         try
         {
           if (this.m_aEventSinkHelpers == null)
@@ -346,15 +346,15 @@ namespace POS.Devices
           {
             electronicJournalEventsSinkHelper = (_IOPOSElectronicJournalEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             // Matches on the status-update delegate; the first equal one is removed.
-            if (electronicJournalEventsSinkHelper.m_StatusUpdateEventDelegate != null && (electronicJournalEventsSinkHelper.m_StatusUpdateEventDelegate.Equals((object) value) ? 1 : 0) != 0)
+            if (electronicJournalEventsSinkHelper.m_StatusUpdateEventDelegate != null && electronicJournalEventsSinkHelper.m_StatusUpdateEventDelegate.Equals(value))
             {
               this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(electronicJournalEventsSinkHelper.m_dwCookie);
               if (count <= 1)
               {
-                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-                this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
-                this.m_aEventSinkHelpers = (ArrayList) null;
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
                 break;
               }
               break;
@@ -365,7 +365,7 @@ namespace POS.Devices
         }
         finally
         {
-          Monitor.Exit((object) this);
+          Monitor.Exit(this);
         }
       }
     }
@@ -386,7 +386,7 @@ namespace POS.Devices
     public void Dispose()
     {
       this.Cleanup();
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
   }
 }

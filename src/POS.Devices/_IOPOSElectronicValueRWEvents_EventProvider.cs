@@ -21,7 +21,7 @@ namespace POS.Devices
             // The ComTypes declaration turns a failing HRESULT into an exception.
             // m_ConnectionPoint then stays null, so the next add retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // Created alongside the connection point and dropped together with it on the last
             // removal.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -24,11 +24,10 @@ namespace POS.Devices
 			Guid tmpIID = new Guid(new byte[] { 0x73, 0x03, 0xb9, 0xcc, 0x1e, 
 			0xb8, 0xd2, 0x11, 0xab, 0x74, 0x0, 0x40, 
 			0x5, 0x4c, 0x37, 0x19 });
-			System.Runtime.InteropServices.ComTypes.IConnectionPointContainer tmpConnectionPointContainer = this.m_ConnectionPointContainer;
 			// FindConnectionPoint fails if the container does not expose the event interface with
 			// this IID.
-			tmpConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
