@@ -29,41 +29,41 @@ namespace POS.Devices
         /// Every advised sink receives every event of the interface. A helper carries one delegate
         /// and drops the events it has none for.
         /// </summary>
-        public void DirectIOEvent(int a, ref int b, ref string c)
+        public void DirectIOEvent(int EventNumber, ref int pData, ref string pString)
         {
             // The delegate is copied to a local first so a concurrent clear between the null check
             // and the call cannot cause a null call.
             _IOPOSCATEvents_DirectIOEventEventHandler handler = m_DirectIOEventDelegate;
             if (handler != null)
             {
-                handler(a, ref b, ref c);
+                handler(EventNumber, ref pData, ref pString);
             }
         }
 
-        public void ErrorEvent(int a, int b, int c, ref int d)
+        public void ErrorEvent(int ResultCode, int ResultCodeExtended, int ErrorLocus, ref int pErrorResponse)
         {
             _IOPOSCATEvents_ErrorEventEventHandler handler = m_ErrorEventDelegate;
             if (handler != null)
             {
-                handler(a, b, c, ref d);
+                handler(ResultCode, ResultCodeExtended, ErrorLocus, ref pErrorResponse);
             }
         }
 
-        public void OutputCompleteEvent(int a)
+        public void OutputCompleteEvent(int OutputID)
         {
             _IOPOSCATEvents_OutputCompleteEventEventHandler handler = m_OutputCompleteEventDelegate;
             if (handler != null)
             {
-                handler(a);
+                handler(OutputID);
             }
         }
 
-        public void StatusUpdateEvent(int a)
+        public void StatusUpdateEvent(int Data)
         {
             _IOPOSCATEvents_StatusUpdateEventEventHandler handler = m_StatusUpdateEventDelegate;
             if (handler != null)
             {
-                handler(a);
+                handler(Data);
             }
         }
     }

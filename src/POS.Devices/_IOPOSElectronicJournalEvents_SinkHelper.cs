@@ -33,50 +33,51 @@ namespace POS.Devices
         /// The provider sets only one delegate per helper, so on any helper four of these five
         /// methods do nothing. A null delegate means the callback is dropped.
         /// </summary>
-        public void DataEvent(int a)
+        public void DataEvent(int Status)
         {
             if (this.m_DataEventDelegate != null)
             {
-                this.m_DataEventDelegate(a);
+                this.m_DataEventDelegate(Status);
                 return;
             }
         }
 
         /// <summary>
-        /// b and c are ref, so changes the handler makes travel back through COM to the caller.
+        /// pData and pString are ref, so changes the handler makes travel back through COM to the
+        /// caller.
         /// </summary>
-        public void DirectIOEvent(int a, ref int b, ref string c)
+        public void DirectIOEvent(int EventNumber, ref int pData, ref string pString)
         {
             if (this.m_DirectIOEventDelegate != null)
             {
-                this.m_DirectIOEventDelegate(a, ref b, ref c);
+                this.m_DirectIOEventDelegate(EventNumber, ref pData, ref pString);
                 return;
             }
         }
 
-        public void ErrorEvent(int a, int b, int c, ref int d)
+        public void ErrorEvent(int ResultCode, int ResultCodeExtended, int ErrorLocus, ref int pErrorResponse)
         {
             if (this.m_ErrorEventDelegate != null)
             {
-                this.m_ErrorEventDelegate(a, b, c, ref d);
+                this.m_ErrorEventDelegate(ResultCode, ResultCodeExtended, ErrorLocus, ref pErrorResponse);
                 return;
             }
         }
 
-        public void OutputCompleteEvent(int a)
+        public void OutputCompleteEvent(int OutputID)
         {
             if (this.m_OutputCompleteEventDelegate != null)
             {
-                this.m_OutputCompleteEventDelegate(a);
+                this.m_OutputCompleteEventDelegate(OutputID);
                 return;
             }
         }
 
-        public void StatusUpdateEvent(int a)
+        public void StatusUpdateEvent(int Data)
         {
             if (this.m_StatusUpdateEventDelegate != null)
             {
-                this.m_StatusUpdateEventDelegate(a);
+                this.m_StatusUpdateEventDelegate(Data);
                 return;
             }
         }

@@ -27,38 +27,38 @@ namespace POS.Devices
             this.m_StatusUpdateEventDelegate = null;
         }
 
-        public void DataEvent(int a)
+        public void DataEvent(int Status)
         {
             if (this.m_DataEventDelegate != null)
             {
-                this.m_DataEventDelegate(a);
+                this.m_DataEventDelegate(Status);
                 return;
             }
         }
 
-        public void DirectIOEvent(int a, ref int b, ref string c)
+        public void DirectIOEvent(int EventNumber, ref int pData, ref string pString)
         {
             if (this.m_DirectIOEventDelegate != null)
             {
-                this.m_DirectIOEventDelegate(a, ref b, ref c);
+                this.m_DirectIOEventDelegate(EventNumber, ref pData, ref pString);
                 return;
             }
         }
 
-        public void ErrorEvent(int a, int b, int c, ref int d)
+        public void ErrorEvent(int ResultCode, int ResultCodeExtended, int ErrorLocus, ref int pErrorResponse)
         {
             if (this.m_ErrorEventDelegate != null)
             {
-                this.m_ErrorEventDelegate(a, b, c, ref d);
+                this.m_ErrorEventDelegate(ResultCode, ResultCodeExtended, ErrorLocus, ref pErrorResponse);
                 return;
             }
         }
 
-        public void StatusUpdateEvent(int a)
+        public void StatusUpdateEvent(int Data)
         {
             if (this.m_StatusUpdateEventDelegate != null)
             {
-                this.m_StatusUpdateEventDelegate(a);
+                this.m_StatusUpdateEventDelegate(Data);
                 return;
             }
         }

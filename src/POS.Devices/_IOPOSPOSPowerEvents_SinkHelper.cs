@@ -23,20 +23,20 @@ namespace POS.Devices
             this.m_StatusUpdateEventDelegate = null;
         }
 
-        public void DirectIOEvent(int a, ref int b, ref string c)
+        public void DirectIOEvent(int EventNumber, ref int pData, ref string pString)
         {
             if (this.m_DirectIOEventDelegate != null)
             {
-                this.m_DirectIOEventDelegate(a, ref b, ref c);
+                this.m_DirectIOEventDelegate(EventNumber, ref pData, ref pString);
                 return;
             }
         }
 
-        public void StatusUpdateEvent(int a)
+        public void StatusUpdateEvent(int Data)
         {
             if (this.m_StatusUpdateEventDelegate != null)
             {
-                this.m_StatusUpdateEventDelegate(a);
+                this.m_StatusUpdateEventDelegate(Data);
                 return;
             }
         }

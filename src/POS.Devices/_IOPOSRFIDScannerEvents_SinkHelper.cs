@@ -26,50 +26,50 @@ namespace POS.Devices
 		
 		public _IOPOSRFIDScannerEvents_StatusUpdateEventEventHandler m_StatusUpdateEventDelegate;
 
-		public void DataEvent(int a)
+		public void DataEvent(int Status)
 		{
 			if ( m_DataEventDelegate != null )
 			{
-				this.m_DataEventDelegate(a);
+				this.m_DataEventDelegate(Status);
 			}
 		}
 
 		/// <summary>
-		/// b and c are passed by ref, so changes the handler makes to them go back to the caller of
-		/// the event.
+		/// pData and pString are passed by ref, so changes the handler makes to them go
+		/// back to the caller of the event.
 		/// </summary>
-		public void DirectIOEvent(int a, ref int b, ref string c)
+		public void DirectIOEvent(int EventNumber, ref int pData, ref string pString)
 		{
 			if ( m_DirectIOEventDelegate != null )
 			{
-				this.m_DirectIOEventDelegate(a, ref b, ref c);
+				this.m_DirectIOEventDelegate(EventNumber, ref pData, ref pString);
 			}
 		}
 
 		/// <summary>
-		/// The handler can write d to give the caller its error response.
+		/// The handler can write pErrorResponse to give the caller its error response.
 		/// </summary>
-		public void ErrorEvent(int a, int b, int c, ref int d)
+		public void ErrorEvent(int ResultCode, int ResultCodeExtended, int ErrorLocus, ref int pErrorResponse)
 		{
 			if ( m_ErrorEventDelegate != null )
 			{
-				this.m_ErrorEventDelegate(a, b, c, ref d);
+				this.m_ErrorEventDelegate(ResultCode, ResultCodeExtended, ErrorLocus, ref pErrorResponse);
 			}
 		}
 
-		public void OutputCompleteEvent(int a)
+		public void OutputCompleteEvent(int OutputID)
 		{
 			if ( m_OutputCompleteEventDelegate != null )
 			{
-				this.m_OutputCompleteEventDelegate(a);
+				this.m_OutputCompleteEventDelegate(OutputID);
 			}
 		}
 
-		public void StatusUpdateEvent(int a)
+		public void StatusUpdateEvent(int Data)
 		{
 			if ( m_StatusUpdateEventDelegate != null )
 			{
-				this.m_StatusUpdateEventDelegate(a);
+				this.m_StatusUpdateEventDelegate(Data);
 			}
 		}
 		
