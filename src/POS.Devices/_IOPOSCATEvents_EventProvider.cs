@@ -39,7 +39,7 @@ namespace POS.Devices
                 lock (this)
                 {
                     _IOPOSCATEvents_SinkHelper helper;
-                    int num;
+                    int cookie;
                     if (null == this.m_ConnectionPoint)
                     {
                         this.Init();
@@ -47,10 +47,10 @@ namespace POS.Devices
                     helper = new _IOPOSCATEvents_SinkHelper();
                     // Advise runs before the helper is stored. If it throws, the list is left
                     // unchanged and no cookie needs undoing.
-                    this.m_ConnectionPoint.Advise(helper, out num);
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
                     // The cookie is the only handle Unadvise accepts, so it must be kept with the
                     // helper that was advised.
-                    helper.m_dwCookie = num;
+                    helper.m_dwCookie = cookie;
                     helper.m_DirectIOEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -100,14 +100,14 @@ namespace POS.Devices
                 lock (this)
                 {
                     _IOPOSCATEvents_SinkHelper helper;
-                    int num;
+                    int cookie;
                     if (null == this.m_ConnectionPoint)
                     {
                         this.Init();
                     }
                     helper = new _IOPOSCATEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_ErrorEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -147,14 +147,14 @@ namespace POS.Devices
                 lock (this)
                 {
                     _IOPOSCATEvents_SinkHelper helper;
-                    int num;
+                    int cookie;
                     if (null == this.m_ConnectionPoint)
                     {
                         this.Init();
                     }
                     helper = new _IOPOSCATEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OutputCompleteEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -194,14 +194,14 @@ namespace POS.Devices
                 lock (this)
                 {
                     _IOPOSCATEvents_SinkHelper helper;
-                    int num;
+                    int cookie;
                     if (null == this.m_ConnectionPoint)
                     {
                         this.Init();
                     }
                     helper = new _IOPOSCATEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_StatusUpdateEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
