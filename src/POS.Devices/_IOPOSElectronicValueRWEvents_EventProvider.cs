@@ -41,11 +41,11 @@ namespace POS.Devices
                         this.Init();
                     }
                     _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
-                    int tempInt32 = 0;
+                    int tempCookie = 0;
                     // Each handler gets its own sink and its own Advise subscription rather than one
                     // sink per event. If Advise throws, the helper never reaches the list.
-                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
-                    tempSinkHelper.m_dwCookie = tempInt32;
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+                    tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_DataEventDelegate = value;
                     // The list keeps each helper and its cookie reachable so the matching remove can
                     // Unadvise it.
@@ -68,22 +68,21 @@ namespace POS.Devices
                     if ((this.m_aEventSinkHelpers != null))
                     {
                         int tempCount = this.m_aEventSinkHelpers.Count;
-                        int tempInt32 = 0;
+                        int tempIndex = 0;
                         if ((0 < tempCount))
                         {
                             do
                             {
-                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
+                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                                 // Each helper holds exactly one delegate, so helpers for other events
                                 // have this field null and are skipped. Only the first match is
                                 // removed, so a handler added twice needs two remove calls. A handler
                                 // that was never added, or a null handler, matches nothing and leaves
                                 // everything unchanged.
-                                if ((((tempSinkHelper.m_DataEventDelegate != null) 
-                                            && tempSinkHelper.m_DataEventDelegate.Equals(value)) 
-                                            == true))
+                                if (((tempSinkHelper.m_DataEventDelegate != null) 
+                                            && tempSinkHelper.m_DataEventDelegate.Equals(value)))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(tempInt32);
+                                    this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                                     // The cookie returned by Advise identifies this helper's
                                     // subscription on the connection point.
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -103,9 +102,9 @@ namespace POS.Devices
                                     this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                tempInt32 = (tempInt32 + 1);
+                                tempIndex = (tempIndex + 1);
                             }
-                            while ((tempInt32 < tempCount));
+                            while ((tempIndex < tempCount));
                         }
                     }
                 }
@@ -132,9 +131,9 @@ namespace POS.Devices
                         this.Init();
                     }
                     _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
-                    int tempInt32 = 0;
-                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
-                    tempSinkHelper.m_dwCookie = tempInt32;
+                    int tempCookie = 0;
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+                    tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_DirectIOEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
@@ -155,17 +154,16 @@ namespace POS.Devices
                     if ((this.m_aEventSinkHelpers != null))
                     {
                         int tempCount = this.m_aEventSinkHelpers.Count;
-                        int tempInt32 = 0;
+                        int tempIndex = 0;
                         if ((0 < tempCount))
                         {
                             do
                             {
-                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
-                                if ((((tempSinkHelper.m_DirectIOEventDelegate != null) 
-                                            && tempSinkHelper.m_DirectIOEventDelegate.Equals(value)) 
-                                            == true))
+                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
+                                if (((tempSinkHelper.m_DirectIOEventDelegate != null) 
+                                            && tempSinkHelper.m_DirectIOEventDelegate.Equals(value)))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(tempInt32);
+                                    this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                                     if ((tempCount > 1))
                                     {
@@ -176,9 +174,9 @@ namespace POS.Devices
                                     this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                tempInt32 = (tempInt32 + 1);
+                                tempIndex = (tempIndex + 1);
                             }
-                            while ((tempInt32 < tempCount));
+                            while ((tempIndex < tempCount));
                         }
                     }
                 }
@@ -205,9 +203,9 @@ namespace POS.Devices
                         this.Init();
                     }
                     _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
-                    int tempInt32 = 0;
-                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
-                    tempSinkHelper.m_dwCookie = tempInt32;
+                    int tempCookie = 0;
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+                    tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_ErrorEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
@@ -227,17 +225,16 @@ namespace POS.Devices
                     if ((this.m_aEventSinkHelpers != null))
                     {
                         int tempCount = this.m_aEventSinkHelpers.Count;
-                        int tempInt32 = 0;
+                        int tempIndex = 0;
                         if ((0 < tempCount))
                         {
                             do
                             {
-                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
-                                if ((((tempSinkHelper.m_ErrorEventDelegate != null) 
-                                            && tempSinkHelper.m_ErrorEventDelegate.Equals(value)) 
-                                            == true))
+                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
+                                if (((tempSinkHelper.m_ErrorEventDelegate != null) 
+                                            && tempSinkHelper.m_ErrorEventDelegate.Equals(value)))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(tempInt32);
+                                    this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                                     if ((tempCount > 1))
                                     {
@@ -248,9 +245,9 @@ namespace POS.Devices
                                     this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                tempInt32 = (tempInt32 + 1);
+                                tempIndex = (tempIndex + 1);
                             }
-                            while ((tempInt32 < tempCount));
+                            while ((tempIndex < tempCount));
                         }
                     }
                 }
@@ -277,9 +274,9 @@ namespace POS.Devices
                         this.Init();
                     }
                     _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
-                    int tempInt32 = 0;
-                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
-                    tempSinkHelper.m_dwCookie = tempInt32;
+                    int tempCookie = 0;
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+                    tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_OutputCompleteEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
@@ -300,17 +297,16 @@ namespace POS.Devices
                     if ((this.m_aEventSinkHelpers != null))
                     {
                         int tempCount = this.m_aEventSinkHelpers.Count;
-                        int tempInt32 = 0;
+                        int tempIndex = 0;
                         if ((0 < tempCount))
                         {
                             do
                             {
-                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
-                                if ((((tempSinkHelper.m_OutputCompleteEventDelegate != null) 
-                                            && tempSinkHelper.m_OutputCompleteEventDelegate.Equals(value)) 
-                                            == true))
+                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
+                                if (((tempSinkHelper.m_OutputCompleteEventDelegate != null) 
+                                            && tempSinkHelper.m_OutputCompleteEventDelegate.Equals(value)))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(tempInt32);
+                                    this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                                     if ((tempCount > 1))
                                     {
@@ -321,9 +317,9 @@ namespace POS.Devices
                                     this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                tempInt32 = (tempInt32 + 1);
+                                tempIndex = (tempIndex + 1);
                             }
-                            while ((tempInt32 < tempCount));
+                            while ((tempIndex < tempCount));
                         }
                     }
                 }
@@ -350,9 +346,9 @@ namespace POS.Devices
                         this.Init();
                     }
                     _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
-                    int tempInt32 = 0;
-                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
-                    tempSinkHelper.m_dwCookie = tempInt32;
+                    int tempCookie = 0;
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+                    tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_StatusUpdateEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
@@ -372,17 +368,16 @@ namespace POS.Devices
                     if ((this.m_aEventSinkHelpers != null))
                     {
                         int tempCount = this.m_aEventSinkHelpers.Count;
-                        int tempInt32 = 0;
+                        int tempIndex = 0;
                         if ((0 < tempCount))
                         {
                             do
                             {
-                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
-                                if ((((tempSinkHelper.m_StatusUpdateEventDelegate != null) 
-                                            && tempSinkHelper.m_StatusUpdateEventDelegate.Equals(value)) 
-                                            == true))
+                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
+                                if (((tempSinkHelper.m_StatusUpdateEventDelegate != null) 
+                                            && tempSinkHelper.m_StatusUpdateEventDelegate.Equals(value)))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(tempInt32);
+                                    this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                                     if ((tempCount > 1))
                                     {
@@ -393,9 +388,9 @@ namespace POS.Devices
                                     this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                tempInt32 = (tempInt32 + 1);
+                                tempIndex = (tempIndex + 1);
                             }
-                            while ((tempInt32 < tempCount));
+                            while ((tempIndex < tempCount));
                         }
                     }
                 }
@@ -422,9 +417,9 @@ namespace POS.Devices
                         this.Init();
                     }
                     _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = new _IOPOSElectronicValueRWEvents_SinkHelper();
-                    int tempInt32 = 0;
-                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempInt32);
-                    tempSinkHelper.m_dwCookie = tempInt32;
+                    int tempCookie = 0;
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+                    tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_TransitionEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
@@ -444,17 +439,16 @@ namespace POS.Devices
                     if ((this.m_aEventSinkHelpers != null))
                     {
                         int tempCount = this.m_aEventSinkHelpers.Count;
-                        int tempInt32 = 0;
+                        int tempIndex = 0;
                         if ((0 < tempCount))
                         {
                             do
                             {
-                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempInt32]));
-                                if ((((tempSinkHelper.m_TransitionEventDelegate != null) 
-                                            && tempSinkHelper.m_TransitionEventDelegate.Equals(value)) 
-                                            == true))
+                                _IOPOSElectronicValueRWEvents_SinkHelper tempSinkHelper = ((_IOPOSElectronicValueRWEvents_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
+                                if (((tempSinkHelper.m_TransitionEventDelegate != null) 
+                                            && tempSinkHelper.m_TransitionEventDelegate.Equals(value)))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(tempInt32);
+                                    this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                                     if ((tempCount > 1))
                                     {
@@ -465,9 +459,9 @@ namespace POS.Devices
                                     this.m_aEventSinkHelpers = null;
                                     break;
                                 }
-                                tempInt32 = (tempInt32 + 1);
+                                tempIndex = (tempIndex + 1);
                             }
-                            while ((tempInt32 < tempCount));
+                            while ((tempIndex < tempCount));
                         }
                     }
                 }
