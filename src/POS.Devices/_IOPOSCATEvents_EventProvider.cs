@@ -2,8 +2,6 @@
 
 namespace POS.Devices
 {
-    using System.Runtime.InteropServices;
-
     internal sealed partial class _IOPOSCATEvents_EventProvider : _IOPOSCATEvents_Event, System.IDisposable
     {
         /// <summary>

@@ -2,9 +2,7 @@
 
 namespace POS.Devices
 {
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System;
     
     
     [ClassInterface(ClassInterfaceType.None)]

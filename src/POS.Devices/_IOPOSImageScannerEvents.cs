@@ -1,6 +1,5 @@
 namespace POS.Devices
 {
-    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 

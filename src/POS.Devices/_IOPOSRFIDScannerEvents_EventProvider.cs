@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 namespace POS.Devices
 {
 	sealed partial class _IOPOSRFIDScannerEvents_EventProvider: _IOPOSRFIDScannerEvents_Event, IDisposable

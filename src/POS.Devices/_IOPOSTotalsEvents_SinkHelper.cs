@@ -3,9 +3,6 @@
 namespace POS.Devices
 {
     using System.Runtime.InteropServices;
-    using System;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices.ComTypes;
     
 
     [TypeLibType(TypeLibTypeFlags.FHidden)]
